@@ -670,6 +670,7 @@ public class Player : MonoBehaviour
 
 	public virtual void Update()
 	{
+		Headcolor();
 		switch (MyGameState)
 		{
 		case GameStates.InToTheGame:
@@ -1087,6 +1088,7 @@ public class Player : MonoBehaviour
 		if (!(thisTransform.position.x <= (float)152))
 		{
 			MyGameState = GameStates.InToTheGame;
+			(UnityEngine.Object.FindObjectOfType(typeof(ShopBorderLeft)) as ShopBorderLeft).SetisTrigger();
 			thisTransform.position = new Vector3(-8f, 0.7f, 0f);
 			shopBt.StartTransition(UIPanelManager.SHOW_MODE.DismissForward);
 		}

@@ -210,7 +210,7 @@ public class Shop : MonoBehaviour {
 				grenadeWeaponsInt+=3;
 				PlayerPrefs.SetInt("grenadeWeapons",grenadeWeaponsInt);
 				
-				player.AddBulletNumber(0,3);
+				player.AddBulletNumber(0,grenadeWeaponsInt);
 				player.grenadeText.Text = grenadeWeaponsInt.ToString();
 				break;
 			

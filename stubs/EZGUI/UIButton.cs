@@ -1,0 +1,4 @@
+// Stand-in for EZ GUI's UIButton.
+public class UIButton : UIControlBase
+{
+}

@@ -1,0 +1,7 @@
+// Stand-in for Unity's UnityEngine.BoxCollider.
+namespace UnityEngine
+{
+	public class BoxCollider : Collider
+	{
+	}
+}

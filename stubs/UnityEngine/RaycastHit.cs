@@ -1,0 +1,10 @@
+// Stand-in for Unity's UnityEngine.RaycastHit.
+namespace UnityEngine
+{
+	public struct RaycastHit
+	{
+		public Collider collider;
+		public Vector3 point;
+		public float distance;
+	}
+}

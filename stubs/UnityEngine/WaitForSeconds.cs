@@ -1,0 +1,10 @@
+// Stand-in for Unity's UnityEngine.WaitForSeconds: a coroutine waits this long in scaled game time.
+namespace UnityEngine
+{
+	public sealed class WaitForSeconds
+	{
+		internal readonly float seconds;
+
+		public WaitForSeconds(float seconds) { this.seconds = seconds; }
+	}
+}

@@ -1,0 +1,49 @@
+// Test helpers: load a scene through the example's builders with fresh PlayerPrefs, act with the
+// host's commands, and read what the scripts printed or left.
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public static class World
+{
+	public static readonly List<string> Lines = new List<string>();
+
+	static World()
+	{
+		Program.Register();
+		Engine.Output = Lines.Add;
+	}
+
+	/// <summary>Clears PlayerPrefs, stores the given ints, and builds the scene.</summary>
+	public static void Load(int scene, params (string key, int value)[] prefs)
+	{
+		PlayerPrefs.DeleteAll();
+		foreach (var (key, value) in prefs)
+		{
+			PlayerPrefs.SetInt(key, value);
+		}
+		Time.timeScale = 1;
+		Lines.Clear();
+		Engine.LoadScene(scene);
+	}
+
+	public static void Do(params string[] commands)
+	{
+		foreach (var command in commands)
+		{
+			Program.Execute(command);
+		}
+	}
+
+	public static T Find<T>() where T : Object => Object.FindObjectOfType(typeof(T)) as T;
+
+	public static T Control<T>(string name) where T : Component
+	{
+		return Engine.ActiveObjects().Select(go => go.GetComponent<T>()).First(c => c && c.name == name);
+	}
+
+	public static int Count(string line) => Lines.Count(l => l == line);
+}
