@@ -22,7 +22,7 @@ public static class GameScene
 		Clip(animation, "ChainsawShooting", 0.5f, ("PlayChainsaw", 0.1f), ("ChainsawHit", 0.2f), ("AnimOver", 0.5f));
 		Clip(animation, "MingunShooting", 0.5f, ("PlayMingunGFire", 0.1f));
 		Clip(animation, "Hit", 0.5f, ("HitEnd", 0.5f));
-		Clip(animation, "Death", 1f, ("ShowGameOverBt", 1f));
+		Clip(animation, "Death", 1.5f, ("ShowGameOverBt", 1.5f));
 		var player = hero.AddComponent<Player>();
 		player.animationTarget = animation;
 		player.head = Add<PackedSprite>("head", hero.transform);

@@ -30,6 +30,16 @@ public static class World
 		Engine.LoadScene(scene);
 	}
 
+	public static Player Hero => Find<Player>();
+
+	/// <summary>Scene 2 at this level, the hero walked in and standing at x 0 or a little past.</summary>
+	public static void Play(int level, params (string key, int value)[] prefs)
+	{
+		Load(2, prefs.Append(("currenLevel", level)).ToArray());
+		PlayerPrefs.SetFloat("effectsVolume", 1);
+		Engine.Run(2.1f);
+	}
+
 	public static void Do(params string[] commands)
 	{
 		foreach (var command in commands)
@@ -43,6 +53,12 @@ public static class World
 	public static T Control<T>(string name) where T : Component
 	{
 		return Engine.ActiveObjects().Select(go => go.GetComponent<T>()).First(c => c && c.name == name);
+	}
+
+	/// <summary>The active enemies from the pools: kind 1 is named "y,z", kind 2 by a number, the others keep their prefab's name.</summary>
+	public static GameObject[] Enemies()
+	{
+		return Engine.ActiveObjects().Where(go => go.name.Contains(",") || int.TryParse(go.name, out _) || go.name.StartsWith("Zombies") || go.name.StartsWith("Boss")).ToArray();
 	}
 
 	public static int Count(string line) => Lines.Count(l => l == line);
