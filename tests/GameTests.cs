@@ -39,6 +39,7 @@ public class PoolAndNotificationTests
 		Assert.False(revolver.isPlaying);
 		Assert.True(Hero.myWeapons[6].GetComponent<AudioSource>().isPlaying);
 		Engine.LoadScene(2);
+		Engine.Step();
 		Lines.Clear();
 		NotificationCenter.DefaultCenter().PostNotification(this, "PlayerDead");
 		Assert.Equal(new[] { "玩家死亡 : GameState" }, Lines);
