@@ -25,11 +25,7 @@ public class NotificationCenter {
 		}
 	}
 
-	public virtual void PostNotification(object aSender, string aName) {
-		PostNotification(aSender, aName, null);
-	}
-
-	public virtual void PostNotification(object aSender, string aName, object aData) {
+	public virtual void PostNotification(object aSender, string aName, object aData = null) {
 		if (!observers.ContainsKey(aName)) {
 			return;
 		}

@@ -69,14 +69,6 @@ namespace UnityEngine
 			this[name].time = 0;
 		}
 
-		public void Stop()
-		{
-			foreach (var name in states.Keys.ToArray())
-			{
-				Stop(name);
-			}
-		}
-
 		internal override void Copied()
 		{
 			states = states.ToDictionary(s => s.Key, s => s.Value.Copy());

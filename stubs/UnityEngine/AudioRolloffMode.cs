@@ -3,7 +3,6 @@ namespace UnityEngine
 {
 	public enum AudioRolloffMode
 	{
-		Logarithmic,
-		Linear
+		Logarithmic
 	}
 }

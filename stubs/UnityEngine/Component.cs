@@ -1,5 +1,4 @@
 // Stand-in for Unity's UnityEngine.Component: a part of a GameObject, with the old shortcuts.
-using System;
 
 namespace UnityEngine
 {
@@ -16,8 +15,6 @@ namespace UnityEngine
 		public override string name { get => owner.name; set => owner.name = value; }
 
 		internal override bool alive => !destroyed && owner.alive;
-
-		public Component GetComponent(Type type) => owner.GetComponent(type);
 
 		public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
 		{

@@ -235,7 +235,7 @@ namespace UnityEngine
 		}
 
 		/// <summary>Copies an object with its children and components; references inside the copied tree point at the copies.</summary>
-		internal static Object Instantiate(Object original, (Vector3 position, Quaternion rotation)? place)
+		internal static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
 			var source = original as GameObject ?? ((Component)original).gameObject;
 			var map = new Dictionary<Object, Object>();
@@ -258,11 +258,8 @@ namespace UnityEngine
 			}
 			root.name = source.name + "(Clone)";
 			root.self = true;
-			if (place.HasValue)
-			{
-				root.transform.position = place.Value.position;
-				root.transform.rotation = place.Value.rotation;
-			}
+			root.transform.position = position;
+			root.transform.rotation = rotation;
 			if (!building)
 			{
 				foreach (var go in root.transform.Subtree())

@@ -12,10 +12,6 @@ namespace UnityEngine
 		internal bool self = true;
 		internal readonly List<Component> components = new List<Component>();
 
-		public GameObject() : this("New Game Object")
-		{
-		}
-
 		public GameObject(string name)
 		{
 			this.name = name;

@@ -30,11 +30,9 @@ namespace UnityEngine
 
 		public static void Destroy(Object obj, float delay) => Engine.destroys.Add((obj, Engine.time + delay));
 
-		public static Object Instantiate(Object original) => Engine.Instantiate(original, null);
-
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
-			return Engine.Instantiate(original, (position, rotation));
+			return Engine.Instantiate(original, position, rotation);
 		}
 
 		public static Object FindObjectOfType(Type type)

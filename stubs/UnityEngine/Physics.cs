@@ -69,7 +69,7 @@ namespace UnityEngine
 				}
 				if (!inside && enter <= exit && (hitInfo.collider == null || enter < hitInfo.distance))
 				{
-					hitInfo = new RaycastHit { collider = c, distance = enter, point = origin + d * enter };
+					hitInfo = new RaycastHit { collider = c, distance = enter };
 				}
 			}
 			return hitInfo.collider != null;
@@ -80,7 +80,7 @@ namespace UnityEngine
 			var met = new HashSet<(Collider, Collider)>();
 			foreach (var body in Engine.ActiveObjects().Select(go => go.rigidbody).Where(b => b).ToArray())
 			{
-				body.velocity += gravity * (body.useGravity ? Time.deltaTime : 0);
+				body.velocity += gravity * Time.deltaTime;
 				var box = body.collider;
 				Vector3 at = body.transform.position, next = at + body.velocity * Time.deltaTime;
 				var solid = box && !box.isTrigger ? Solids(body.gameObject).FirstOrDefault(s => box.Overlaps(next, s) && !box.Overlaps(at, s)) : null;

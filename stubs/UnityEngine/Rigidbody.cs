@@ -6,7 +6,6 @@ namespace UnityEngine
 	{
 		public Vector3 velocity;
 		public Vector3 angularVelocity;
-		public bool useGravity = true;
 
 		/// <summary>Pushes the body away from the point, harder the nearer it is; the point is lowered by the upward modifier.</summary>
 		public void AddExplosionForce(float force, Vector3 position, float radius, float upwardsModifier)
