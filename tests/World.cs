@@ -50,11 +50,6 @@ public static class World
 
 	public static T Find<T>() where T : Object => Object.FindObjectOfType(typeof(T)) as T;
 
-	public static T Control<T>(string name) where T : Component
-	{
-		return Engine.ActiveObjects().Select(go => go.GetComponent<T>()).First(c => c && c.name == name);
-	}
-
 	/// <summary>The active enemies from the pools: kind 1 is named "y,z", kind 2 by a number, the others keep their prefab's name.</summary>
 	public static GameObject[] Enemies()
 	{

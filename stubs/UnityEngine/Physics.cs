@@ -23,8 +23,10 @@ namespace UnityEngine
 		/// <summary>Boxes that stop movers: not triggers, not characters, not on a rigidbody, not on the mover.</summary>
 		internal static List<Collider> Solids(GameObject mover)
 		{
-			return All().Where(c => !c.isTrigger && !(c is CharacterController) && !c.rigidbody && c.gameObject != mover).ToList();
+			return All().Where(c => Solid(c) && c.gameObject != mover).ToList();
 		}
+
+		static bool Solid(Collider c) => !c.isTrigger && !(c is CharacterController) && !c.rigidbody;
 
 		static bool Moves(Collider c) => c is CharacterController || c.rigidbody;
 
@@ -78,12 +80,13 @@ namespace UnityEngine
 		internal static void Step()
 		{
 			var met = new HashSet<(Collider, Collider)>();
+			var solids = All().Where(Solid).ToArray();
 			foreach (var body in Engine.ActiveObjects().Select(go => go.rigidbody).Where(b => b).ToArray())
 			{
 				body.velocity += gravity * Time.deltaTime;
 				var box = body.collider;
 				Vector3 at = body.transform.position, next = at + body.velocity * Time.deltaTime;
-				var solid = box && !box.isTrigger ? Solids(body.gameObject).FirstOrDefault(s => box.Overlaps(next, s) && !box.Overlaps(at, s)) : null;
+				var solid = box && !box.isTrigger ? solids.FirstOrDefault(s => s.gameObject != body.gameObject && box.Overlaps(next, s) && !box.Overlaps(at, s)) : null;
 				if (solid)
 				{
 					body.velocity = Vector3.zero;
