@@ -235,7 +235,7 @@ public static class GameScene
 		boss.layer = 11;
 		Box(boss, new Vector3(1.6f, 2.4f, 4), true, new Vector3(0, 1.2f, 0));
 		var animation = boss.AddComponent<Animation>();
-		Clip(animation, "IsGround", 0.5f, ("ShopDust", 0.1f), ("AnimEnd", 0.5f));
+		Clip(animation, "IsGround", 0.5f, ("ShopDust", 0.1f), ("IsGroundAnimEnd", 0.5f));
 		Clip(animation, "AtkAx", 1f, ("PlayAxHitSound", 0.3f), ("AxHit", 0.4f), ("ShopDust", 0.4f), ("AnimEnd", 1f));
 		Clip(animation, "AtkHead", 1.5f, ("SetStartBite", 0.3f), ("SetEndBite", 1.2f), ("AnimEnd", 1.5f));
 		Clip(animation, "AtkShield", 0.8f, ("ShieldHit", 0.4f), ("AnimEnd", 0.8f));

@@ -33,8 +33,13 @@ public class Boss1 : MonoBehaviour {
 	public Transform headObje;
 	private float lifePoints;
 	public virtual void OnEnable() {
-		// Restores full health each time a pooled instance is re-enabled.
+		// Restores full health, the entrance from the air and the shield each time a pooled
+		// instance is re-enabled.
 		lifePoints = 1000;
+		status = Boss1Status.AirSpwan;
+		unprotect = false;
+		bite = false;
+		myLimb[18].gameObject.active = true;
 	}
 
 	public virtual void AnimEnd() {
@@ -60,6 +65,7 @@ public class Boss1 : MonoBehaviour {
 
 	public virtual void IsGroundAnimEnd() {
 		animationTarget.Play("Idle");
+		status = Boss1Status.Idle;
 	}
 
 	public virtual void BackEnemay() {
@@ -159,8 +165,9 @@ public class Boss1 : MonoBehaviour {
 	}
 	public virtual void PlayAxHitSound() {
 
-		// Reads the saved preference here, unlike effects that use Player.effectsVolume.
-		float volume = PlayerPrefs.GetFloat("effectsVolume");
+		// Reads the saved preference here, unlike effects that use Player.effectsVolume, which is
+		// the fallback when none is saved.
+		float volume = PlayerPrefs.GetFloat("effectsVolume", Player.effectsVolume);
 		PlayAudioClip(axSound, thisTransform.position, volume);
 	}
 	public virtual void AxHit() {
@@ -221,7 +228,7 @@ public class Boss1 : MonoBehaviour {
 
 	public virtual void SetStartBite() {
 		bite = true;
-		float volume = PlayerPrefs.GetFloat("effectsVolume");
+		float volume = PlayerPrefs.GetFloat("effectsVolume", Player.effectsVolume);
 		PlayAudioClip(headAtkSound, thisTransform.position, volume);
 	}
 

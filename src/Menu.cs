@@ -273,6 +273,7 @@ public class Menu : MonoBehaviour
 
 	public virtual void SetLevelsOfBeach()
 	{
+		switchSound.Play();
 		currenClickMinLevel = 61;
 		SetLevelsState();
 	}

@@ -273,10 +273,9 @@ public class Player : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		// With no stored value, GetFloat returns 0, so on a first run both volumes start muted
-		// instead of using the static defaults.
-		musicVolume = PlayerPrefs.GetFloat("musicVolume");
-		effectsVolume = PlayerPrefs.GetFloat("effectsVolume");
+		// With no stored value, both volumes keep their static values.
+		musicVolume = PlayerPrefs.GetFloat("musicVolume", musicVolume);
+		effectsVolume = PlayerPrefs.GetFloat("effectsVolume", effectsVolume);
 		musicVolumeSlider.defaultValue = musicVolume;
 		effectsVolumeSlider.defaultValue = effectsVolume;
 		SetAddMixing();
@@ -509,15 +508,7 @@ public class Player : MonoBehaviour
 			if (lifePoint <= 0)
 			{
 				lifePoint = 0;
-				head.PlayAnim(1);
-				gamePool.StartCoroutine_Auto(gamePool.SpawnSkull(new Vector3(thisTransform.position.x, thisTransform.position.y + 1f, -0.6f)));
-				gamePool.StartCoroutine_Auto(gamePool.SpawnSkull2(new Vector3(thisTransform.position.x, thisTransform.position.y + 1f, -0.6f)));
-				gamePool.StartCoroutine_Auto(gamePool.SpawnSkull3(new Vector3(thisTransform.position.x, thisTransform.position.y + 1f, -0.6f)));
-				gamePool.StartCoroutine_Auto(gamePool.SpawnSkull4(new Vector3(thisTransform.position.x, thisTransform.position.y + 1f, -0.6f)));
-				animationTarget.Play("Death");
-				PlayAudioClip(playerDeathShound, thisTransform.position, effectsVolume);
-				// The skulls, death animation and sound play here and again in HeroicDeath, so a
-				// shield kill plays them twice.
+				// HeroicDeath plays the skulls, death animation and sound.
 				StartCoroutine_Auto(HeroicDeath());
 			}
 			else
@@ -656,9 +647,9 @@ public class Player : MonoBehaviour
 	public virtual void SetEnemysNumber()
 	{
 		spwanEnemys++;
-		// Each call counts one enemy. The 20th call wins the level, and any earlier one spawns a
+		// Each call counts one enemy. The 20th call wins the level, and any other one spawns a
 		// replacement, so about four enemies stay on screen.
-		if (spwanEnemys >= 20)
+		if (spwanEnemys == 20)
 		{
 			StartCoroutine_Auto(SetWinGame());
 		}
@@ -1148,11 +1139,11 @@ public class Player : MonoBehaviour
 
 	public virtual void SetLateXingLevel()
 	{
-		int currenLevel = PlayerPrefs.GetInt("currenLevel");
+		// No stored level reads as 1, which ShowLevelText writes next.
+		int currenLevel = PlayerPrefs.GetInt("currenLevel", 1);
 		float[] floatArray = PlayerPrefsX.GetFloatArray("LateXingLevelValueArray", 0f, 80);
 		// The index is the level minus one, so a stored level of 0 or above 80 reads outside the
-		// 80-entry array; ShowLevelText writes level 1 when none is stored, and ShowSceneItem caps
-		// the level at 80.
+		// 80-entry array; ShowSceneItem caps the level at 80.
 		lateXingLevelValue = floatArray[currenLevel - 1];
 		xingBar.Value = lateXingLevelValue;
 		cnXingLevelValue = 0f;

@@ -75,7 +75,6 @@ public class Shop : MonoBehaviour {
 	
 	public IEnumerator Start()
 	{
-		PlayerPrefs.SetInt("chainsawWeapons",0);
 		smoothFollow2D = FindObjectOfType(typeof(SmoothFollow2D)) as SmoothFollow2D;
 		player =  FindObjectOfType(typeof(Player)) as Player;
 		

@@ -44,6 +44,19 @@ public class HeroTests
 	}
 
 	[Fact]
+	public void AFirstStartStraightIntoTheGamePlaysLevelOneAtTheDefaultVolumes()
+	{
+		Player.musicVolume = 1;
+		Player.effectsVolume = 0.5f;
+		Load(2);
+		Assert.Equal(1, Hero.musicVolumeSlider.Value);
+		Assert.Equal(0.5f, Hero.effectsVolumeSlider.Value);
+		Engine.Run(2.1f);
+		Assert.Equal("Level - 1", Hero.levelText.Text);
+		Assert.DoesNotContain(Lines, l => l.Contains("Exception"));
+	}
+
+	[Fact]
 	public void ThePadsMoveTurnAndJumpTheHeroAndTheWallsStopHim()
 	{
 		Play(1);

@@ -37,6 +37,7 @@ public class ShopTests
 		Do("wait 3");
 		Assert.False(Hero.levelClear.gameObject.active);
 		Hero.SetEnemysNumber();
+		Hero.SetEnemysNumber();
 		Do("wait 2.1");
 		Assert.True(Hero.levelClear.gameObject.active);
 		Assert.False(Hero.moveRightTouchPad.enabled);
@@ -92,8 +93,9 @@ public class ShopTests
 		Assert.False(Shop.crossbowBuyBt.controlIsEnabled);
 		Assert.True(Shop.crossbowBulletBuyBt.gameObject.active);
 		Assert.Equal("480", Shop.crossbowBulletSignsText.Text);
-		Assert.Equal(0, PlayerPrefs.GetInt("chainsawWeapons"));
-		foreach (var (ammo, price) in new[] { (Shop.chainsawBulletBuyBt, Shop.chainsawBulletSignsText), (Shop.shotgunBulletBuyBt, Shop.shotgunBulletSignsText), (Shop.ak47BulletBuyBt, Shop.ak47BulletSignsText), (Shop.minigunBulletBuyBt, Shop.minigunBulletSignsText) })
+		Assert.False(Shop.chainsawBuyBt.controlIsEnabled);
+		Assert.True(Shop.chainsawBulletBuyBt.gameObject.active);
+		foreach (var (ammo, price) in new[] { (Shop.shotgunBulletBuyBt, Shop.shotgunBulletSignsText), (Shop.ak47BulletBuyBt, Shop.ak47BulletSignsText), (Shop.minigunBulletBuyBt, Shop.minigunBulletSignsText) })
 		{
 			Assert.False(ammo.gameObject.active);
 			Assert.Equal("", price.Text);

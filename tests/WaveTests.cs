@@ -181,15 +181,21 @@ public class WaveTests
 	}
 
 	[Fact]
-	public void BackEnemayReturnsBossesAndABossPastOneHundredSixteenIsDestroyed()
+	public void BackEnemayReturnsBossesWholeForTheirNextDropAndABossPastOneHundredSixteenIsDestroyed()
 	{
 		Play(41);
 		var boss = Boss(20);
 		var far = Boss(117);
 		Do("wait 0.1");
 		Assert.False(far);
+		Do("wait 0.8");
+		boss.UnprotectEnd();
 		NotificationCenter.DefaultCenter().PostNotification(Hero, "BackEnemay");
 		Assert.False(boss.gameObject.active);
+		Assert.Same(boss, Boss(20));
+		Assert.True(boss.myLimb[18].gameObject.active);
+		Do("wait 0.1");
+		Assert.Equal(0.3f, boss.transform.position.y, 2);
 	}
 
 	[Fact]
