@@ -4,8 +4,6 @@ using System.Collections;
 [System.Serializable]
 public class BloodX : MonoBehaviour {
 	public PackedSprite mySprite;
-	public BloodX() {
-	}
 	private bool play;
 	private GamePool gamePool;
 	public virtual void Start() {

@@ -1346,9 +1346,4 @@ public class EnemysTypes : MonoBehaviour
                 break;
         }
     }
-
-    public virtual void Main()
-    {
-
-    }
 }

@@ -1054,11 +1054,4 @@ public class GamePool : MonoBehaviour {
 	{
 		lifeEnergyPool.Unspawn(obj);
 	}
-
-	/// <summary>
-	/// Main start
-	/// </summary>
-	public virtual void Main()
-	{
-	}
 }

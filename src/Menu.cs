@@ -470,8 +470,4 @@ public class Menu : MonoBehaviour
 		currenLevel = currenClickMinLevel + 19;
 		clickSound.Play();
 	}
-
-	public virtual void Main()
-	{
-	}
 }

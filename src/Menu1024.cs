@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class Menu1024 : MonoBehaviour
 {
-	public Menu1024()
-	{
-	}
-
 	/// <summary>
 	/// Only an exact 1024-pixel width moves the object, once, to world x 7.8.
 	/// </summary>
@@ -19,9 +15,5 @@ public class Menu1024 : MonoBehaviour
 			vector.x = 7.8f;
 			transform.position = vector;
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class Object480 : MonoBehaviour
 {
-	public Object480()
-	{
-	}
-
 	/// <summary>
 	/// Widths from 500 to 1000 keep the existing scale. The z scale is always set to 1.
 	/// </summary>
@@ -24,9 +20,5 @@ public class Object480 : MonoBehaviour
 				transform.localScale = new Vector3(1.15f, 1.15f, 1f);
 			}
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

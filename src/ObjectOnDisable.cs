@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class ObjectOnDisable : MonoBehaviour
 {
-	public ObjectOnDisable()
-	{
-	}
-
 	/// <summary>
 	/// Needs a parent. Stays inactive whenever that parent is inactive.
 	/// </summary>
@@ -28,9 +24,5 @@ public class ObjectOnDisable : MonoBehaviour
 		{
 			child.gameObject.active = false;
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class ObjectsTrueFalse : MonoBehaviour
 {
-	public ObjectsTrueFalse()
-	{
-	}
-
 	/// <summary>
 	/// Direct children follow this object. They are all switched on when it is enabled and off when
 	/// it is disabled, whatever their own earlier state.
@@ -35,9 +31,5 @@ public class ObjectsTrueFalse : MonoBehaviour
 				}
 			}
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

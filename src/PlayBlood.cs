@@ -6,15 +6,7 @@ public class PlayBlood : MonoBehaviour
 {
 	public PackedSprite mySprite;
 
-	public PlayBlood()
-	{
-	}
-
 	public virtual void OnEnable()
-	{
-	}
-
-	public virtual void Main()
 	{
 	}
 }

@@ -1874,8 +1874,4 @@ public class Player : MonoBehaviour
 		UnityEngine.Object.Destroy(gameObject, clip.length);
 		return audioSource;
 	}
-
-	public virtual void Main()
-	{
-	}
 }
