@@ -307,7 +307,7 @@ public class GamePool : MonoBehaviour {
 			newArrow.transform.eulerAngles=new Vector3(0,180,0);
 		// The speed scales with ela. With ela = 1 the velocity is (15, 2, 0). With ela = −1 it is
 		// (−15, 2, 0). With ela = 0 the arrow only rises at 2.
-		Rigidbody rigidbody = newArrow.rigidbody as Rigidbody;   //物体刚体移动
+		Rigidbody rigidbody = newArrow.rigidbody;   //物体刚体移动
 		// TransformDirection uses this GamePool's transform, not the arrow's. The launch direction
 		// therefore follows how the pool object is rotated in the scene.
 		rigidbody.velocity = transform.TransformDirection( new Vector3(15*ela, 2, 0));
@@ -332,7 +332,7 @@ public class GamePool : MonoBehaviour {
 	{
 		// The grenade keeps the identity rotation. Here ela only changes the horizontal speed.
 		GameObject newGrenade = grenadePool.Spawn(spawnPoint, Quaternion.identity);
-		Rigidbody rigidbody = newGrenade.rigidbody as Rigidbody;   //物体刚体移动
+		Rigidbody rigidbody = newGrenade.rigidbody;   //物体刚体移动
 		// With ela = 1 the velocity is (5, 2, 0). With ela = −1 it is (−5, 2, 0). Like the arrow,
 		// the direction is in the pool object's local space.
 		rigidbody.velocity = transform.TransformDirection( new Vector3(5*ela, 2, 0));
@@ -486,7 +486,7 @@ public class GamePool : MonoBehaviour {
 	public virtual IEnumerator SpawnSkull2(Vector3 spawnPoint)
 	{
 		GameObject newSkull2 = skull2Pool.Spawn(spawnPoint, Quaternion.identity);
-		Rigidbody rigidbody = newSkull2.rigidbody as Rigidbody;
+		Rigidbody rigidbody = newSkull2.rigidbody;
 		// The upward speed is random, from 0 up to 6 (Random.value lies in [0, 1]). The sideways
 		// drift is fixed at +0.5.
 		rigidbody.velocity = transform.TransformDirection( new Vector3(0.5f, Random.value*6, 0));
@@ -510,7 +510,7 @@ public class GamePool : MonoBehaviour {
 	public virtual IEnumerator SpawnSkull3(Vector3 spawnPoint)
 	{
 		GameObject newSkull3 = skull3Pool.Spawn(spawnPoint, Quaternion.identity);
-		Rigidbody rigidbody = newSkull3.rigidbody as Rigidbody;
+		Rigidbody rigidbody = newSkull3.rigidbody;
 		// This skull has no sideways speed. Its upward speed runs from 0 to 7.
 		rigidbody.velocity = transform.TransformDirection( new Vector3(0, Random.value*7, 0));
 		rigidbody.angularVelocity=new Vector3(0,0,20);
@@ -533,7 +533,7 @@ public class GamePool : MonoBehaviour {
 	public virtual IEnumerator SpawnSkull4(Vector3 spawnPoint)
 	{
 		GameObject newSkull4 = skull4Pool.Spawn(spawnPoint, Quaternion.identity);
-		Rigidbody rigidbody = newSkull4.rigidbody as Rigidbody;
+		Rigidbody rigidbody = newSkull4.rigidbody;
 		// This skull drifts left at 0.5, rises at 0 to 8, and spins faster at 30.
 		rigidbody.velocity = transform.TransformDirection( new Vector3(-0.5f, Random.value*8, 0));
 		rigidbody.angularVelocity=new Vector3(0,0,30);
@@ -556,7 +556,7 @@ public class GamePool : MonoBehaviour {
 	public virtual IEnumerator SpawnSkull5(Vector3 spawnPoint)
 	{
 		GameObject newSkull5 = skull5Pool.Spawn(spawnPoint, Quaternion.identity);
-		Rigidbody rigidbody = newSkull5.rigidbody as Rigidbody;
+		Rigidbody rigidbody = newSkull5.rigidbody;
 		// Skulls 5 and 6 both drift left at 1 and spin at 40. Only the upward range differs: 0 to
 		// 4 here, 0 to 2 in skull 6. The spread of left and right drifts across the six variants
 		// makes the pieces fan out.
@@ -581,7 +581,7 @@ public class GamePool : MonoBehaviour {
 	public virtual IEnumerator SpawnSkull6(Vector3 spawnPoint)
 	{
 		GameObject newSkull6 = skull6Pool.Spawn(spawnPoint, Quaternion.identity);
-		Rigidbody rigidbody = newSkull6.rigidbody as Rigidbody;
+		Rigidbody rigidbody = newSkull6.rigidbody;
 		rigidbody.velocity = transform.TransformDirection( new Vector3(-1,Random.value*2, 0));
 		rigidbody.angularVelocity=new Vector3(0,0,40);
 		yield return new WaitForSeconds(3f);
@@ -694,7 +694,7 @@ public class GamePool : MonoBehaviour {
 		// faces away from dic.
 		scale.x=-dic;
 		newBloodX.transform.localScale=scale;
-		Rigidbody rigidbody = newBloodX.rigidbody as Rigidbody;
+		Rigidbody rigidbody = newBloodX.rigidbody;
 		// The horizontal speed is dic × 2 plus a random part in [0, 1]. With dic = 1 it runs from
 		// 2 to 3. With dic = −1 it runs from −2 to −1. The random part always pushes to the right.
 		rigidbody.velocity = transform.TransformDirection( new Vector3(dic*2+Random.value, 2, 0));
@@ -717,7 +717,7 @@ public class GamePool : MonoBehaviour {
 		// The spent casing pops up at 4 with a random rightward drift in [0, 1], and is returned
 		// after 2 seconds.
 		GameObject newBulletAK47 = bulletAK47Pool.Spawn(spawnPoint, Quaternion.identity);
-		Rigidbody rigidbody=newBulletAK47.rigidbody as Rigidbody;
+		Rigidbody rigidbody=newBulletAK47.rigidbody;
 		rigidbody.velocity = transform.TransformDirection( new Vector3(Random.value, 4, 0));
 		yield return new WaitForSeconds(2f);
 		UnspawnBulletAK47(newBulletAK47);
@@ -740,7 +740,7 @@ public class GamePool : MonoBehaviour {
 		// The shotgun shell rises slower than the AK47 casing (3) but stays out longer (3
 		// seconds).
 		GameObject newBulletShotgun = bulletShotgunPool.Spawn(spawnPoint, Quaternion.identity);
-		Rigidbody rigidbody=newBulletShotgun.rigidbody as Rigidbody;
+		Rigidbody rigidbody=newBulletShotgun.rigidbody;
 		rigidbody.velocity = transform.TransformDirection( new Vector3(Random.value, 3, 0));
 		yield return new WaitForSeconds(3f);
 		UnspawnBulletShotgun(newBulletShotgun);
@@ -762,7 +762,7 @@ public class GamePool : MonoBehaviour {
 	public virtual IEnumerator SpawnBulletMingun(Vector3 spawnPoint,int dic)
 	{
 		GameObject newBulletMingun = bulletMingunPool.Spawn(spawnPoint, Quaternion.identity);
-		Rigidbody rigidbody=newBulletMingun.rigidbody as Rigidbody;
+		Rigidbody rigidbody=newBulletMingun.rigidbody;
 		// The horizontal speed is dic + 0.5. With dic = 1 that is 1.5, and with dic = −1 it is
 		// −0.5. The shell drifts further when ejected to the right.
 		rigidbody.velocity = transform.TransformDirection( new Vector3(dic+0.5f, 4, 0));

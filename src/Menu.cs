@@ -76,7 +76,7 @@ public class Menu : MonoBehaviour
 		if (num == 0)
 		{
 			PlayerPrefs.SetFloat("musicVolume", 0.5f);
-			PlayerPrefs.SetFloat("effectsVolume", (float)1);
+			PlayerPrefs.SetFloat("effectsVolume", 1f);
 			PlayerPrefs.SetInt("firstStart", 1);
 		}
 		currenLevel = PlayerPrefs.GetInt("currenLevel");
@@ -291,7 +291,7 @@ public class Menu : MonoBehaviour
 	{
 		// One rating per level across all 80 levels, defaulting to 0. The index is the level
 		// number minus 1.
-		float[] floatArray = PlayerPrefsX.GetFloatArray("LateXingLevelValueArray", (float)0, 80);
+		float[] floatArray = PlayerPrefsX.GetFloatArray("LateXingLevelValueArray", 0f, 80);
 		int num = 0;
 		for (; num < 20; num++)
 		{
@@ -341,7 +341,7 @@ public class Menu : MonoBehaviour
 		{
 			// Each rating is scaled by 100, and the sum is cut to an int after every addition. For
 			// example, 0.5 then 0.333 gives 50, then 83.
-			num3 = (int)((float)num3 + floatArray[num] * 100);
+			num3 = (int)(num3 + floatArray[num] * 100);
 		}
 		score.Text = "Score: " + string.Empty + num3;
 		outputScore = true;

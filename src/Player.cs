@@ -290,7 +290,7 @@ public class Player : MonoBehaviour
 		// legs play idle, walk or jump.
 		for (; i < 6; i++)
 		{
-			string text = WeaponsNames[i].ToString() + "Shooting";
+			string text = WeaponsNames[i] + "Shooting";
 			Debug.Log("idle : " + text);
 			animationTarget[text].layer = 1000;
 			animationTarget[text].weight = 1f;
@@ -346,7 +346,7 @@ public class Player : MonoBehaviour
 		}
 		// The life bar runs from 0 to 1, so life is scaled by 0.01. For example, 75 life shows as
 		// 0.75.
-		SetHitPoints((float)lifePoint * 0.01f);
+		SetHitPoints(lifePoint * 0.01f);
 		gold = PlayerPrefs.GetInt("gold");
 		talGold.Text = "Gold : " + gold;
 		SetBulletNumber();
@@ -465,12 +465,12 @@ public class Player : MonoBehaviour
 		{
 			// The result is truncated to an int, so a hit of 2.9 removes only 2 points when life
 			// is at 10.
-			lifePoint = (int)((float)lifePoint - hitPoints);
+			lifePoint = (int)(lifePoint - hitPoints);
 			if (lifePoint < 0)
 			{
 				lifePoint = 0;
 			}
-			SetHitPoints((float)lifePoint * 0.01f);
+			SetHitPoints(lifePoint * 0.01f);
 			// Reaching exactly 0 starts death. Any other hit only plays the hit sound.
 			if (lifePoint == 0)
 			{
@@ -519,9 +519,9 @@ public class Player : MonoBehaviour
 				velocity.y = forceY;
 				// The knockback is horizontal force times 5, signed by forceDic. For example,
 				// force 2 with direction -1 gives -10.
-				velocity.x = (float)(5 * forceX) * (float)forceDic;
+				velocity.x = 5 * forceX * forceDic;
 			}
-			SetHitPoints((float)lifePoint * 0.01f);
+			SetHitPoints(lifePoint * 0.01f);
 		}
 	}
 
@@ -535,16 +535,16 @@ public class Player : MonoBehaviour
 			{
 				lifePoint = 0;
 			}
-			SetHitPoints((float)lifePoint * 0.01f);
+			SetHitPoints(lifePoint * 0.01f);
 			velocity.y = velocity.y + 15f;
-			velocity.x = velocity.x + (float)(5 * forceDic);
+			velocity.x = velocity.x + 5 * forceDic;
 		}
 	}
 
 	public virtual void SetLifePoint(float add)
 	{
 		lifePoint = (int)add;
-		SetHitPoints((float)lifePoint * 0.01f);
+		SetHitPoints(lifePoint * 0.01f);
 	}
 
 	public virtual void AddLifePoint(float add)
@@ -553,12 +553,12 @@ public class Player : MonoBehaviour
 		// Health pickups do nothing at 100 or above, and the result is capped at 100.
 		if (lifePoint < 100)
 		{
-			lifePoint = (int)((float)lifePoint + add);
+			lifePoint = (int)(lifePoint + add);
 			if (lifePoint > 100)
 			{
 				lifePoint = 100;
 			}
-			SetHitPoints((float)lifePoint * 0.01f);
+			SetHitPoints(lifePoint * 0.01f);
 		}
 	}
 
@@ -576,14 +576,14 @@ public class Player : MonoBehaviour
 	{
 		// stepper is set to 15 on a hit and then flashes the colours until it passes 18, which at
 		// 6 units a second takes about half a second. At 0, the flash is off.
-		if ((double)stepper != 0.0 && lifePoint > 0)
+		if (stepper != 0f && lifePoint > 0)
 		{
 			stepper += 6f * Time.deltaTime;
 			head.SetColor(new Color(Mathf.Sin(stepper * 0.5f), Mathf.Cos(stepper * 0.1f), Mathf.Sin(stepper * 0.3f), 1f));
 			trunk.SetColor(new Color(Mathf.Sin(stepper * 0.5f), Mathf.Cos(stepper * 0.1f), Mathf.Sin(stepper * 0.3f), 1f));
 			armRight.SetColor(new Color(Mathf.Sin(stepper * 0.5f), Mathf.Cos(stepper * 0.1f), Mathf.Sin(stepper * 0.3f), 1f));
 			forearm.SetColor(new Color(Mathf.Sin(stepper * 0.5f), Mathf.Cos(stepper * 0.1f), Mathf.Sin(stepper * 0.3f), 1f));
-			if (!((double)stepper <= 18.0))
+			if (!(stepper <= 18f))
 			{
 				stepper = 0f;
 				head.SetColor(new Color(1f, 1f, 1f, 1f));
@@ -592,11 +592,11 @@ public class Player : MonoBehaviour
 				forearm.SetColor(new Color(1f, 1f, 1f, 1f));
 			}
 		}
-		if ((double)bulletStepper != 0.0)
+		if (bulletStepper != 0f)
 		{
 			bulletStepper += 6f * Time.deltaTime;
 			bulletSprite.SetColor(new Color(Mathf.Sin(bulletStepper * 0.5f), Mathf.Cos(bulletStepper * 0.1f), Mathf.Sin(bulletStepper * 0.3f), 1f));
-			if (!((double)bulletStepper <= 18.0))
+			if (!(bulletStepper <= 18f))
 			{
 				// Unlike the body flash, this resets to 0.1 rather than 0, so an empty-ammo flash
 				// keeps looping until SetWeapons clears it to 0.
@@ -685,7 +685,7 @@ public class Player : MonoBehaviour
 		// disabled during the walk.
 		if (!(thisTransform.position.x >= 0f))
 		{
-			if (thisTransform.localScale.x != (float)1)
+			if (thisTransform.localScale.x != 1f)
 			{
 				Vector3 scale = thisTransform.localScale;
 				scale.x = 1f;
@@ -886,7 +886,7 @@ public class Player : MonoBehaviour
 		}
 		// The first wave of four enemies spawns only once the hero passes x = 6, and only once per
 		// level; ShowLevelText clears the flag again.
-		if (!startSpawn && MyGameState == GameStates.NormalGame && !((double)thisTransform.position.x <= 6.0))
+		if (!startSpawn && MyGameState == GameStates.NormalGame && !(thisTransform.position.x <= 6f))
 		{
 			StartCoroutine_Auto(SpawnEnemys(4));
 			startSpawn = true;
@@ -963,7 +963,7 @@ public class Player : MonoBehaviour
 			head.SetColor(new Color(1f, 1f, 1f, 1f));
 			NotificationCenter.DefaultCenter().PostNotification(this, "BackEnemay");
 			playAgain = true;
-			if ((double)stepper != 0.0)
+			if (stepper != 0f)
 			{
 				stepper = 0f;
 				head.SetColor(new Color(1f, 1f, 1f, 1f));
@@ -977,7 +977,7 @@ public class Player : MonoBehaviour
 			// The stored life read on the line above is overwritten at once, so revival always
 			// restores a full 100.
 			lifePoint = (int)num;
-			SetHitPoints((float)lifePoint * 0.01f);
+			SetHitPoints(lifePoint * 0.01f);
 			gold = PlayerPrefs.GetInt("gold");
 			talGold.Text = "Gold : " + gold;
 			SetBulletNumber();
@@ -1023,7 +1023,7 @@ public class Player : MonoBehaviour
 	{
 		// Past x = 130 the hero is in the shop. Until then, he is walked right automatically with
 		// firing stopped.
-		if (!(thisTransform.position.x <= (float)130))
+		if (!(thisTransform.position.x <= 130f))
 		{
 			borderRightCol.active = true;
 			MyGameState = GameStates.StoreLife;
@@ -1061,7 +1061,7 @@ public class Player : MonoBehaviour
 				borderRightCol.active = false;
 				borderLeftCol.active = false;
 			}
-			if (!(thisTransform.position.x <= (float)123) && translucent.active)
+			if (!(thisTransform.position.x <= 123f) && translucent.active)
 			{
 				translucent.active = false;
 			}
@@ -1076,14 +1076,14 @@ public class Player : MonoBehaviour
 	{
 		// Past x = 152 the hero leaves the shop and is placed back at x = -8 to walk into the next
 		// level. Between 145 and 152 the exit transition runs.
-		if (!(thisTransform.position.x <= (float)152))
+		if (!(thisTransform.position.x <= 152f))
 		{
 			MyGameState = GameStates.InToTheGame;
 			(UnityEngine.Object.FindObjectOfType(typeof(ShopBorderLeft)) as ShopBorderLeft).SetisTrigger();
 			thisTransform.position = new Vector3(-8f, 0.7f, 0f);
 			shopBt.StartTransition(UIPanelManager.SHOW_MODE.DismissForward);
 		}
-		else if (!(thisTransform.position.x <= (float)145))
+		else if (!(thisTransform.position.x <= 145f))
 		{
 			SetUI(false);
 			// borderLeftCol is used as a run-once flag, so the level counter increases only once
@@ -1153,7 +1153,7 @@ public class Player : MonoBehaviour
 	{
 		// The star value is saved only when it beats the best stored for this level, and only on a
 		// win.
-		if (!((double)cnXingLevelValue <= (double)lateXingLevelValue))
+		if (!(cnXingLevelValue <= lateXingLevelValue))
 		{
 			xingBar.Value = cnXingLevelValue;
 			if (win)
@@ -1217,7 +1217,7 @@ public class Player : MonoBehaviour
 		selectWeaponsBt.Text = BulletNumber[4].ToString();
 		int ranges;
 		// Between x = 0 and 106 the hit range is 6; outside that band it is 10.
-		if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= (float)106))
+		if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= 106f))
 		{
 			ranges = 6;
 		}
@@ -1267,7 +1267,7 @@ public class Player : MonoBehaviour
 		BulletNumber[5] = BulletNumber[5] - 1;
 		selectWeaponsBt.Text = BulletNumber[5].ToString();
 		int ranges;
-		if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= (float)106))
+		if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= 106f))
 		{
 			ranges = 6;
 		}
@@ -1277,7 +1277,7 @@ public class Player : MonoBehaviour
 		}
 		BulletHit(40, thisTransform.position, ranges);
 		// The direction passed is the negated facing scale.
-		gamePool.StartCoroutine_Auto(gamePool.SpawnBulletMingun(new Vector3(mingunG.transform.position.x, mingunG.transform.position.y, -1f), (int)(0f - thisTransform.localScale.x)));
+		gamePool.StartCoroutine_Auto(gamePool.SpawnBulletMingun(new Vector3(mingunG.transform.position.x, mingunG.transform.position.y, -1f), (int)-thisTransform.localScale.x));
 		if (BulletNumber[5] == 0)
 		{
 			bulletStepper = 0.1f;
@@ -1578,7 +1578,7 @@ public class Player : MonoBehaviour
 			selectWeaponsBt.Text = BulletNumber[3].ToString();
 			selectWeaponsBt.Text = num.ToString();
 			int ranges;
-			if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= (float)106))
+			if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= 106f))
 			{
 				ranges = 6;
 			}
@@ -1606,7 +1606,7 @@ public class Player : MonoBehaviour
 			PlayAudioClip(revolverSound, thisTransform.position, effectsVolume);
 			NotificationCenter.DefaultCenter().PostNotification(this, "OnStartFire");
 			int ranges;
-			if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= (float)106))
+			if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= 106f))
 			{
 				ranges = 6;
 			}
@@ -1624,7 +1624,7 @@ public class Player : MonoBehaviour
 		{
 			NotificationCenter.DefaultCenter().PostNotification(this, "OnStartFire2");
 			int ranges;
-			if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= (float)106))
+			if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= 106f))
 			{
 				ranges = 6;
 			}
@@ -1788,7 +1788,7 @@ public class Player : MonoBehaviour
 
 	public virtual void ShowPauses()
 	{
-		if (!((double)Time.timeScale <= 0.0))
+		if (!(Time.timeScale <= 0f))
 		{
 			pauses.StartTransition(UIPanelManager.SHOW_MODE.BringInForward);
 			Time.timeScale = 0f;
@@ -1799,7 +1799,7 @@ public class Player : MonoBehaviour
 	public virtual void ContinueGame()
 	{
 		// Resumes only from a full pause, and the increment brings the scale back to 1.
-		if ((double)Time.timeScale <= 0.0)
+		if (Time.timeScale <= 0f)
 		{
 			Time.timeScale++;
 		}
