@@ -583,7 +583,7 @@ public class Player : MonoBehaviour
 			trunk.SetColor(new Color(Mathf.Sin(stepper * 0.5f), Mathf.Cos(stepper * 0.1f), Mathf.Sin(stepper * 0.3f), 1f));
 			armRight.SetColor(new Color(Mathf.Sin(stepper * 0.5f), Mathf.Cos(stepper * 0.1f), Mathf.Sin(stepper * 0.3f), 1f));
 			forearm.SetColor(new Color(Mathf.Sin(stepper * 0.5f), Mathf.Cos(stepper * 0.1f), Mathf.Sin(stepper * 0.3f), 1f));
-			if (!(stepper <= 18f))
+			if (stepper > 18f)
 			{
 				stepper = 0f;
 				head.SetColor(new Color(1f, 1f, 1f, 1f));
@@ -596,7 +596,7 @@ public class Player : MonoBehaviour
 		{
 			bulletStepper += 6f * Time.deltaTime;
 			bulletSprite.SetColor(new Color(Mathf.Sin(bulletStepper * 0.5f), Mathf.Cos(bulletStepper * 0.1f), Mathf.Sin(bulletStepper * 0.3f), 1f));
-			if (!(bulletStepper <= 18f))
+			if (bulletStepper > 18f)
 			{
 				// Unlike the body flash, this resets to 0.1 rather than 0, so an empty-ammo flash
 				// keeps looping until SetWeapons clears it to 0.
@@ -683,7 +683,7 @@ public class Player : MonoBehaviour
 	{
 		// The hero walks in from negative x, and at x = 0 the level starts. The move pads stay
 		// disabled during the walk.
-		if (!(thisTransform.position.x >= 0f))
+		if (thisTransform.position.x < 0f)
 		{
 			if (thisTransform.localScale.x != 1f)
 			{
@@ -763,7 +763,7 @@ public class Player : MonoBehaviour
 					// If the next fire time has fallen more than one fire interval behind, it is
 					// reset to the previous frame, so resuming fire never releases a burst of
 					// stored shots.
-					if (!(Time.time - ak47fireRate <= ak47nextFireTime))
+					if (Time.time - ak47fireRate > ak47nextFireTime)
 					{
 						ak47nextFireTime = Time.time - Time.deltaTime;
 					}
@@ -788,7 +788,7 @@ public class Player : MonoBehaviour
 				{
 					// The minigun uses the same catch-up rule as the AK47, with a 0.14-second
 					// interval.
-					if (!(Time.time - mingunfireRate <= mingunnextFireTime))
+					if (Time.time - mingunfireRate > mingunnextFireTime)
 					{
 						mingunnextFireTime = Time.time - Time.deltaTime;
 					}
@@ -811,7 +811,7 @@ public class Player : MonoBehaviour
 			NotificationCenter.DefaultCenter().PostNotification(this, "OnStopFire");
 			animationTarget[cnAtkAnim.name].enabled = false;
 		}
-		if (grenadeTouchPad.IsFingerDown() && BulletNumber[0] > 0 && !(Time.time - 1f <= lastThrowGrenadeTime))
+		if (grenadeTouchPad.IsFingerDown() && BulletNumber[0] > 0 && Time.time - 1f > lastThrowGrenadeTime)
 		{
 			lastThrowGrenadeTime = Time.time;
 			ThrowGrenade();
@@ -886,7 +886,7 @@ public class Player : MonoBehaviour
 		}
 		// The first wave of four enemies spawns only once the hero passes x = 6, and only once per
 		// level; ShowLevelText clears the flag again.
-		if (!startSpawn && MyGameState == GameStates.NormalGame && !(thisTransform.position.x <= 6f))
+		if (!startSpawn && MyGameState == GameStates.NormalGame && thisTransform.position.x > 6f)
 		{
 			StartCoroutine_Auto(SpawnEnemys(4));
 			startSpawn = true;
@@ -1023,7 +1023,7 @@ public class Player : MonoBehaviour
 	{
 		// Past x = 130 the hero is in the shop. Until then, he is walked right automatically with
 		// firing stopped.
-		if (!(thisTransform.position.x <= 130f))
+		if (thisTransform.position.x > 130f)
 		{
 			borderRightCol.active = true;
 			MyGameState = GameStates.StoreLife;
@@ -1061,7 +1061,7 @@ public class Player : MonoBehaviour
 				borderRightCol.active = false;
 				borderLeftCol.active = false;
 			}
-			if (!(thisTransform.position.x <= 123f) && translucent.active)
+			if (thisTransform.position.x > 123f && translucent.active)
 			{
 				translucent.active = false;
 			}
@@ -1076,14 +1076,14 @@ public class Player : MonoBehaviour
 	{
 		// Past x = 152 the hero leaves the shop and is placed back at x = -8 to walk into the next
 		// level. Between 145 and 152 the exit transition runs.
-		if (!(thisTransform.position.x <= 152f))
+		if (thisTransform.position.x > 152f)
 		{
 			MyGameState = GameStates.InToTheGame;
 			(UnityEngine.Object.FindObjectOfType(typeof(ShopBorderLeft)) as ShopBorderLeft).SetisTrigger();
 			thisTransform.position = new Vector3(-8f, 0.7f, 0f);
 			shopBt.StartTransition(UIPanelManager.SHOW_MODE.DismissForward);
 		}
-		else if (!(thisTransform.position.x <= 145f))
+		else if (thisTransform.position.x > 145f)
 		{
 			SetUI(false);
 			// borderLeftCol is used as a run-once flag, so the level counter increases only once
@@ -1153,7 +1153,7 @@ public class Player : MonoBehaviour
 	{
 		// The star value is saved only when it beats the best stored for this level, and only on a
 		// win.
-		if (!(cnXingLevelValue <= lateXingLevelValue))
+		if (cnXingLevelValue > lateXingLevelValue)
 		{
 			xingBar.Value = cnXingLevelValue;
 			if (win)
@@ -1217,7 +1217,7 @@ public class Player : MonoBehaviour
 		selectWeaponsBt.Text = BulletNumber[4].ToString();
 		int ranges;
 		// Between x = 0 and 106 the hit range is 6; outside that band it is 10.
-		if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= 106f))
+		if (thisTransform.position.x > 0f && thisTransform.position.x < 106f)
 		{
 			ranges = 6;
 		}
@@ -1267,7 +1267,7 @@ public class Player : MonoBehaviour
 		BulletNumber[5] = BulletNumber[5] - 1;
 		selectWeaponsBt.Text = BulletNumber[5].ToString();
 		int ranges;
-		if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= 106f))
+		if (thisTransform.position.x > 0f && thisTransform.position.x < 106f)
 		{
 			ranges = 6;
 		}
@@ -1578,7 +1578,7 @@ public class Player : MonoBehaviour
 			selectWeaponsBt.Text = BulletNumber[3].ToString();
 			selectWeaponsBt.Text = num.ToString();
 			int ranges;
-			if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= 106f))
+			if (thisTransform.position.x > 0f && thisTransform.position.x < 106f)
 			{
 				ranges = 6;
 			}
@@ -1606,7 +1606,7 @@ public class Player : MonoBehaviour
 			PlayAudioClip(revolverSound, thisTransform.position, effectsVolume);
 			NotificationCenter.DefaultCenter().PostNotification(this, "OnStartFire");
 			int ranges;
-			if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= 106f))
+			if (thisTransform.position.x > 0f && thisTransform.position.x < 106f)
 			{
 				ranges = 6;
 			}
@@ -1624,7 +1624,7 @@ public class Player : MonoBehaviour
 		{
 			NotificationCenter.DefaultCenter().PostNotification(this, "OnStartFire2");
 			int ranges;
-			if (!(thisTransform.position.x <= 0f) && !(thisTransform.position.x >= 106f))
+			if (thisTransform.position.x > 0f && thisTransform.position.x < 106f)
 			{
 				ranges = 6;
 			}
@@ -1788,7 +1788,7 @@ public class Player : MonoBehaviour
 
 	public virtual void ShowPauses()
 	{
-		if (!(Time.timeScale <= 0f))
+		if (Time.timeScale > 0f)
 		{
 			pauses.StartTransition(UIPanelManager.SHOW_MODE.BringInForward);
 			Time.timeScale = 0f;
