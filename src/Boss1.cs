@@ -112,14 +112,12 @@ public class Boss1 : MonoBehaviour {
 			//玩家在 Boss 的右边
 			if (targetPlayer.position.x > thisTransform.position.x) {
 				if (thisTransform.localScale.x != 1) {
-					Vector3 temp;
-					temp = thisTransform.localScale;
+					Vector3 temp = thisTransform.localScale;
 					temp.x = 1;
 					thisTransform.localScale = temp;
 				}
 			} else if (thisTransform.localScale.x != -1) {
-				Vector3 temp1;
-				temp1 = thisTransform.localScale;
+				Vector3 temp1 = thisTransform.localScale;
 				temp1.x = -1;
 				thisTransform.localScale = temp1;
 			}
@@ -187,7 +185,6 @@ public class Boss1 : MonoBehaviour {
 
 	public virtual void BulletHit(int damage, Vector3 firePoint, int ranges) {
 		RaycastHit hit;
-		hit = new RaycastHit();
 		// Casts opposite to the facing direction given by localScale.x.
 		var fwd = transform.TransformDirection(-Vector3.right * thisTransform.localScale.x);
 		if (Physics.Raycast(firePoint, fwd, out hit, ranges)) {
@@ -264,7 +261,6 @@ public class Boss1 : MonoBehaviour {
 			return;
 		}
 		int targetDir;
-		targetDir = default(int);
 		// targetDir is the opposite sign of the player's side, which matches the facing sign
 		// SetDis gives.
 		if(thisTransform.position.x < targetPlayer.position.x){

@@ -17,7 +17,6 @@ public class Boss1Spwan : MonoBehaviour {
 		// Explosion centre is raised 1 unit above the spawn point.
 		thisPosition.y = thisPosition.y + 1;
 		var cols = Physics.OverlapSphere(thisPosition, explosionRadius);
-		cols = Physics.OverlapSphere(thisPosition, explosionRadius);
 		foreach (var col in cols) {
 			if (col.rigidbody) {
 				// Only colliders with rigidbodies are pushed, with 3 upward modifier;

@@ -104,8 +104,7 @@ public class EnemysTypes : MonoBehaviour
             leftOrRight = 0;
             dir = -1;
         }
-        int z = 0;
-        z = enemysInxex;
+        int z = enemysInxex;
         // The loop only runs while z is above 5, so it reduces the index modulo 5 but leaves 5
         // itself unchanged. Indices 0 to 4 map to the same lane. Index 5 keeps lane 5. Later
         // indices map to lanes 0 to 4, for example 6 to 1, 10 to 0 and 19 to 4. The result always

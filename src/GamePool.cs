@@ -438,7 +438,7 @@ public class GamePool : MonoBehaviour {
 	public virtual void SpawnZombies3(Vector3 spawnPoint)
 	{
 		// No data is set on this zombie. It keeps the prefab's scale and name.
-		GameObject newZombies3 = zombies3Pool.Spawn(spawnPoint, Quaternion.identity);
+		zombies3Pool.Spawn(spawnPoint, Quaternion.identity);
 	}
 	/// <summary>
 	/// 放回(管理)“Zombies3”,当死亡之后，系统会自动调用“Zombies3”的销毁方法
@@ -786,7 +786,7 @@ public class GamePool : MonoBehaviour {
 	{
 		// The part is only placed at the point given. No velocity or lifetime is set, so movement
 		// and removal are left to the prefab and to callers of UnspawnBoss2.
-		GameObject newBoss2 = boss2Pool.Spawn(spawnPoint, Quaternion.identity);
+		boss2Pool.Spawn(spawnPoint, Quaternion.identity);
 	}
 	/// <summary>
 	/// 放回(管理)“炸出来的part1”
@@ -802,7 +802,7 @@ public class GamePool : MonoBehaviour {
 	/// <param name="spawnPoint">Spawn point.</param>
 	public virtual void SpawnBoss3(Vector3 spawnPoint)
 	{
-		GameObject newBoss3 = boss3Pool.Spawn(spawnPoint, Quaternion.identity);
+		boss3Pool.Spawn(spawnPoint, Quaternion.identity);
 	}
 	/// <summary>
 	/// 放回(管理)“炸出来的part2”
@@ -818,7 +818,7 @@ public class GamePool : MonoBehaviour {
 	/// <param name="spawnPoint">Spawn point.</param>
 	public virtual void SpawnBoss4(Vector3 spawnPoint)
 	{
-		GameObject newBoss4 = boss4Pool.Spawn(spawnPoint, Quaternion.identity);
+		boss4Pool.Spawn(spawnPoint, Quaternion.identity);
 	}
 	/// <summary>
 	/// 放回(管理)“炸出来的part3”
@@ -1026,7 +1026,7 @@ public class GamePool : MonoBehaviour {
 	public virtual void SpawnGold(Vector3 spawnPoint)
 	{
 		// The coin is placed and left in the scene. Only the caller of UnspawnGold returns it.
-		GameObject newGold = goldPool.Spawn(spawnPoint, Quaternion.identity);
+		goldPool.Spawn(spawnPoint, Quaternion.identity);
 	}
 	/// <summary>
 	/// 放回(管理)“金币”
@@ -1044,7 +1044,7 @@ public class GamePool : MonoBehaviour {
 	{
 		// The health pickup is placed and left in the scene. Only the caller of UnspawnLifeEnergy
 		// returns it.
-		GameObject newLifeEnergy = lifeEnergyPool.Spawn(spawnPoint, Quaternion.identity);
+		lifeEnergyPool.Spawn(spawnPoint, Quaternion.identity);
 	}
 	/// <summary>
 	/// 放回(管理)“血块”

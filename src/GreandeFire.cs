@@ -29,10 +29,7 @@ public class GreandeFire : MonoBehaviour
 			}
 		}
 		Collider[] colliders = Physics.OverlapSphere(explosionPos, explosionRadius);	// 爆炸
-		Collider hit;
-		Collider[] arrayHit = colliders;
-		for (int i = 0, j = arrayHit.Length; i < j; i++) {
-			hit = arrayHit[i];
+		foreach (Collider hit in colliders) {
 			// Passes the blast's x so receivers can tell which side it came from; objects without
 			// the handler are ignored.
 			hit.SendMessageUpwards("ApplyGrenadeDamage", transform.position.x, SendMessageOptions.DontRequireReceiver);		// 广播造成玩家伤害(手雷爆炸范围内)

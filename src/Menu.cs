@@ -72,8 +72,7 @@ public class Menu : MonoBehaviour
 	public virtual void Awake()
 	{
 		// GetInt returns 0 for a missing key, so 0 means this is the first run.
-		int num = PlayerPrefs.GetInt("firstStart");
-		if (num == 0)
+		if (PlayerPrefs.GetInt("firstStart") == 0)
 		{
 			PlayerPrefs.SetFloat("musicVolume", 0.5f);
 			PlayerPrefs.SetFloat("effectsVolume", 1f);

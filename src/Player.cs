@@ -284,11 +284,10 @@ public class Player : MonoBehaviour
 
 	public virtual void SetAddMixing()
 	{
-		int i = 0;
 		// Only the six guns get a shooting layer; the grenade at index 6 is left out. Layer 1000
 		// with the spine as mixing transform keeps the shooting pose on the upper body while the
 		// legs play idle, walk or jump.
-		for (; i < 6; i++)
+		for (int i = 0; i < 6; i++)
 		{
 			string text = WeaponsNames[i] + "Shooting";
 			Debug.Log("idle : " + text);
@@ -303,8 +302,7 @@ public class Player : MonoBehaviour
 	public virtual void SetCnAnimClip()
 	{
 		Debug.Log("设置当前动画剪辑");
-		int num = (int)weaponsStatus;
-		string text = WeaponsNames[num];
+		string text = WeaponsNames[(int)weaponsStatus];
 		cnIdleAnim = animationTarget[text + "Idle"].clip;
 		cnWalkAnim = animationTarget[text + "Wall"].clip;
 		cnAtkAnim = animationTarget[text + "Shooting"].clip;
@@ -334,7 +332,6 @@ public class Player : MonoBehaviour
 
 	public virtual void Initialization()
 	{
-		float num = 100f;
 		head.PlayAnim(0);
 		bulletStepper = 0f;
 		spwanEnemys = 0;
@@ -342,7 +339,7 @@ public class Player : MonoBehaviour
 		lifePoint = (int)PlayerPrefs.GetFloat("lifeEnergyfloat");
 		if (lifePoint == 0)
 		{
-			lifePoint = (int)num;
+			lifePoint = 100;
 		}
 		// The life bar runs from 0 to 1, so life is scaled by 0.01. For example, 75 life shows as
 		// 0.75.
@@ -952,7 +949,6 @@ public class Player : MonoBehaviour
 
 	public virtual void HeroReborn()
 	{
-		float num = 100f;
 		// This acts only while the game is fully paused at 0, and the increment brings the scale
 		// back to exactly 1.
 		if (Time.timeScale == 0)
@@ -976,7 +972,7 @@ public class Player : MonoBehaviour
 			lifePoint = (int)PlayerPrefs.GetFloat("lifeEnergyfloat");
 			// The stored life read on the line above is overwritten at once, so revival always
 			// restores a full 100.
-			lifePoint = (int)num;
+			lifePoint = 100;
 			SetHitPoints(lifePoint * 0.01f);
 			gold = PlayerPrefs.GetInt("gold");
 			talGold.Text = "Gold : " + gold;
@@ -1118,8 +1114,7 @@ public class Player : MonoBehaviour
 
 	public virtual void ShowSceneItem(int newLevels)
 	{
-		MapDate mapDate = null;
-		mapDate = UnityEngine.Object.FindObjectOfType(typeof(MapDate)) as MapDate;
+		MapDate mapDate = UnityEngine.Object.FindObjectOfType(typeof(MapDate)) as MapDate;
 		// Levels 21, 41 and 61 start a new scene set, matching the thresholds in SpwanSecen.
 		// Beyond 80 the level is capped at 80 and the menu loads.
 		if (newLevels == 21 || newLevels == 41 || newLevels == 61)
@@ -1194,11 +1189,10 @@ public class Player : MonoBehaviour
 
 	public virtual void ChainsawAirHit()
 	{
-		Collider[] array = Physics.OverlapSphere(new Vector3(thisTransform.position.x, thisTransform.position.y + 0.2f, 0f), 2.4f);
-		Collider[] array2 = array;
-		for (int num = 0; num < array2.Length; num++)
+		Collider[] colliders = Physics.OverlapSphere(new Vector3(thisTransform.position.x, thisTransform.position.y + 0.2f, 0f), 2.4f);
+		for (int i = 0; i < colliders.Length; i++)
 		{
-			array2[num].SendMessageUpwards("ApplyChainsawAirDamage", 100, SendMessageOptions.DontRequireReceiver);
+			colliders[i].SendMessageUpwards("ApplyChainsawAirDamage", 100, SendMessageOptions.DontRequireReceiver);
 		}
 		BulletNumber[1] = BulletNumber[1] - 1;
 		selectWeaponsBt.Text = BulletNumber[1].ToString();
@@ -1461,14 +1455,13 @@ public class Player : MonoBehaviour
 
 	public virtual void HideLateWeaponsFire()
 	{
-		int num = lateWeapons;
-		if (num != 2)
+		if (lateWeapons != 2)
 		{
-			if (num != 5)
+			if (lateWeapons != 5)
 			{
-				if (num != 6)
+				if (lateWeapons != 6)
 				{
-					if (num == 7)
+					if (lateWeapons == 7)
 					{
 						if (fireMingun.gameObject.active)
 						{
@@ -1573,10 +1566,8 @@ public class Player : MonoBehaviour
 		{
 			PlayAudioClip(shotGunSound, thisTransform.position, effectsVolume);
 			NotificationCenter.DefaultCenter().PostNotification(this, "OnStartFire");
-			int num = BulletNumber[3] - 1;
-			BulletNumber[3] = num;
+			BulletNumber[3] = BulletNumber[3] - 1;
 			selectWeaponsBt.Text = BulletNumber[3].ToString();
-			selectWeaponsBt.Text = num.ToString();
 			int ranges;
 			if (thisTransform.position.x > 0f && thisTransform.position.x < 106f)
 			{
@@ -1664,8 +1655,7 @@ public class Player : MonoBehaviour
 		gamePool.SpawnArrow(fireArrow.position, (int)thisTransform.localScale.x);
 		fireArrow.gameObject.active = false;
 		PlayAudioClip(arrowShound, thisTransform.position, effectsVolume);
-		int num = BulletNumber[2] - 1;
-		BulletNumber[2] = num;
+		BulletNumber[2] = BulletNumber[2] - 1;
 		selectWeaponsBt.Text = BulletNumber[2].ToString();
 		if (BulletNumber[2] == 0)
 		{

@@ -45,17 +45,15 @@ public class SmoothFollow2D : MonoBehaviour {
 					
 			
 			if(targetscreenX>129 && targetscreenX < 143 ) {
-				float screenX2 = targetscreenX;
 				Vector3 temp = thisTransform.position;
-				temp.x = screenX2;
+				temp.x = targetscreenX;
 				thisTransform.position = temp;
 			}
 		} else { 
 			
 			if(targetscreenX<105 && targetscreenX > 0 ) {
-				float screenX = targetscreenX;
 				Vector3 temp2 = thisTransform.position;
-				temp2.x = screenX;
+				temp2.x = targetscreenX;
 				thisTransform.position = temp2;
 			}
 		}		
