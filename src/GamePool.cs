@@ -302,7 +302,7 @@ public class GamePool : MonoBehaviour {
 		// Only ela == 1 gives the 0° facing. Any other value, including 0, turns the arrow 180°
 		// about Y.
 		if(ela==1)
-			newArrow.transform.eulerAngles=new Vector3(0,0,0);
+			newArrow.transform.eulerAngles=Vector3.zero;
 		else
 			newArrow.transform.eulerAngles=new Vector3(0,180,0);
 		// The speed scales with ela. With ela = 1 the velocity is (15, 2, 0). With ela = −1 it is

@@ -446,7 +446,7 @@ public class MapDate : MonoBehaviour {
 	public virtual void NewSceneItem () {
 		// The item always appears at the origin with no rotation, whatever this object's own
 		// position, and it is not parented to anything.
-		Instantiate(newScene,new Vector3(0,0,0),Quaternion.identity);
+		Instantiate(newScene,Vector3.zero,Quaternion.identity);
 		// The comparison uses Unity's null check, so a background already destroyed elsewhere is
 		// skipped rather than destroyed again. bg is already a GameObject, so bg.gameObject is bg
 		// itself. Clearing the field makes any later check here find it null.

@@ -354,19 +354,19 @@ public class Player : MonoBehaviour
 		int currenLevel = PlayerPrefs.GetInt("currenLevel");
 		if (currenLevel <= 20)
 		{
-			UnityEngine.Object.Instantiate(sceneWarehouses, new Vector3(0f, 0f, 0f), Quaternion.identity);
+			UnityEngine.Object.Instantiate(sceneWarehouses, Vector3.zero, Quaternion.identity);
 		}
 		else if (currenLevel <= 40)
 		{
-			UnityEngine.Object.Instantiate(sceneStreet, new Vector3(0f, 0f, 0f), Quaternion.identity);
+			UnityEngine.Object.Instantiate(sceneStreet, Vector3.zero, Quaternion.identity);
 		}
 		else if (currenLevel <= 60)
 		{
-			UnityEngine.Object.Instantiate(sceneCemetery, new Vector3(0f, 0f, 0f), Quaternion.identity);
+			UnityEngine.Object.Instantiate(sceneCemetery, Vector3.zero, Quaternion.identity);
 		}
 		else
 		{
-			UnityEngine.Object.Instantiate(sceneBeach, new Vector3(0f, 0f, 0f), Quaternion.identity);
+			UnityEngine.Object.Instantiate(sceneBeach, Vector3.zero, Quaternion.identity);
 		}
 	}
 
