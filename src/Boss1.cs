@@ -112,14 +112,14 @@ public class Boss1 : MonoBehaviour {
 			//玩家在 Boss 的右边
 			if (targetPlayer.position.x > thisTransform.position.x) {
 				if (thisTransform.localScale.x != 1) {
-					Vector3 temp = thisTransform.localScale;
-					temp.x = 1;
-					thisTransform.localScale = temp;
+					Vector3 scale = thisTransform.localScale;
+					scale.x = 1;
+					thisTransform.localScale = scale;
 				}
 			} else if (thisTransform.localScale.x != -1) {
-				Vector3 temp1 = thisTransform.localScale;
-				temp1.x = -1;
-				thisTransform.localScale = temp1;
+				Vector3 scale = thisTransform.localScale;
+				scale.x = -1;
+				thisTransform.localScale = scale;
 			}
 		}
 	}
@@ -302,17 +302,17 @@ public class Boss1 : MonoBehaviour {
 		}
 	}
 
-	public virtual void ShowBoold(int dic) {
-		if (dic == 1) {
+	public virtual void ShowBoold(int dir) {
+		if (dir == 1) {
 			gamePool.StartCoroutine_Auto(gamePool.SpawnBlood(new Vector3(thisTransform.position.x - 0.4f, thisTransform.position.y + 1.5f, thisTransform.position.z - 0.1f), 1));
 			gamePool.StartCoroutine_Auto(gamePool.SpawnBlood1(new Vector3(thisTransform.position.x, thisTransform.position.y + 1.8f, thisTransform.position.z - 0.1f), 1));
 			gamePool.StartCoroutine_Auto(gamePool.SpawnBlood1(new Vector3(thisTransform.position.x + 0.4f, thisTransform.position.y + 1, thisTransform.position.z - 0.1f), 1));
-		} else if (dic == -1) {
+		} else if (dir == -1) {
 			gamePool.StartCoroutine_Auto(gamePool.SpawnBlood(new Vector3(thisTransform.position.x - 0.4f, thisTransform.position.y + 1, thisTransform.position.z - 0.1f), -1));
 			gamePool.StartCoroutine_Auto(gamePool.SpawnBlood1(new Vector3(thisTransform.position.x, thisTransform.position.y + 1.8f, thisTransform.position.z - 0.1f), -1));
 			gamePool.StartCoroutine_Auto(gamePool.SpawnBlood1(new Vector3(thisTransform.position.x + 0.4f, thisTransform.position.y + 2.5f, thisTransform.position.z - 0.1f), -1));
 		} else {
-			// dic values other than ±1 cycle three blood types across successive hits.
+			// dir values other than ±1 cycle three blood types across successive hits.
 			if (bloodInt == 0) {
 				gamePool.StartCoroutine_Auto(gamePool.SpawnBlood(new Vector3(thisTransform.position.x, thisTransform.position.y + 1, thisTransform.position.z - 0.1f), -1));
 				bloodInt = 1;

@@ -25,7 +25,7 @@ public class EnemysTypes : MonoBehaviour
     /// <summary>
     /// This runs from 0 to 20. Zero triggers a table load and 20 ends the wave.
     /// </summary>
-    private int enemysInxex;
+    private int enemysIndex;
     /// <summary>
     /// The starting value 1 makes the first placement of the object's lifetime use offset +14, not
     /// +13.
@@ -54,7 +54,7 @@ public class EnemysTypes : MonoBehaviour
     {
         // This only rewinds the entry index. The left or right cycle carries on from where the
         // last wave left it, and the table is reloaded on the next spawn.
-        enemysInxex = 0;
+        enemysIndex = 0;
     }
 
     /// <summary>
@@ -65,17 +65,17 @@ public class EnemysTypes : MonoBehaviour
         // All level tables hold exactly twenty entries, so index 20 means the wave is used up.
         // Further calls do nothing until SetEnemysIndex sets the index back to 0. Each call spawns
         // at most one enemy and then moves the index on by one.
-        if (enemysInxex == 20) return;
+        if (enemysIndex == 20) return;
         // The table is chosen only when the first entry of a wave is spawned. A change to the
         // stored level in the middle of a wave takes effect at the start of the next wave.
-        if (enemysInxex == 0)
+        if (enemysIndex == 0)
         {
             EnemayDate();
         }
         // The x component of each entry selects the enemy kind. It is cast to int, so the table
         // must hold whole numbers. Values not listed in the switch below fall through to the
         // default branch.
-        int id = (int)enemysTypes[enemysInxex].x;
+        int id = (int)enemysTypes[enemysIndex].x;
         // The cast truncates toward zero, so a spawner at x = 7.8 gives 7 and one at x = -7.8
         // gives -7. Every enemy in a wave is placed on whole-number x positions.
         int pos = (int)thisTransform.position.x;
@@ -104,7 +104,7 @@ public class EnemysTypes : MonoBehaviour
             leftOrRight = 0;
             dir = -1;
         }
-        int z = enemysInxex;
+        int z = enemysIndex;
         // The loop only runs while z is above 5, so it reduces the index modulo 5 but leaves 5
         // itself unchanged. Indices 0 to 4 map to the same lane. Index 5 keeps lane 5. Later
         // indices map to lanes 0 to 4, for example 6 to 1, 10 to 0 and 19 to 4. The result always
@@ -118,13 +118,13 @@ public class EnemysTypes : MonoBehaviour
             // they stand.
             case 1:
                 //生成1号怪物
-                gamePool.SpawnZombies1(new Vector3(pos, posVector3[z].y, posVector3[z].z), enemysTypes[enemysInxex]);
+                gamePool.SpawnZombies1(new Vector3(pos, posVector3[z].y, posVector3[z].z), enemysTypes[enemysIndex]);
                 break;
             // Kind 2 receives only the entry's y component, truncated to int. A y of -1 is passed
             // through as -1.
             case 2:
                 //生成2号怪物
-                gamePool.SpawnZombies2(new Vector3(pos, posVector3[z].y, posVector3[z].z), (int)enemysTypes[enemysInxex].y);
+                gamePool.SpawnZombies2(new Vector3(pos, posVector3[z].y, posVector3[z].z), (int)enemysTypes[enemysIndex].y);
                 break;
             // Kind 3 receives only a position. The entry's y and z have no effect for this kind.
             case 3:
@@ -167,12 +167,12 @@ public class EnemysTypes : MonoBehaviour
             // Any kind number without its own case, such as the negative value in the default
             // table, spawns as kind 1 with the full entry.
             default:
-                gamePool.SpawnZombies1(new Vector3(pos, posVector3[z].y, posVector3[z].z), enemysTypes[enemysInxex]);
+                gamePool.SpawnZombies1(new Vector3(pos, posVector3[z].y, posVector3[z].z), enemysTypes[enemysIndex]);
                 break;
         }
         // The index is advanced after the spawn call, so an exception thrown inside the pool
         // leaves the same entry to be retried on the next call.
-        enemysInxex++;
+        enemysIndex++;
     }
 
     /// <summary>

@@ -294,23 +294,23 @@ public class GamePool : MonoBehaviour {
 	/// 管理“箭”的出生
 	/// </summary>
 	/// <param name="spawnPoint">Spawn point.</param>
-	/// <param name="ela">Ela.</param>
-	public virtual void SpawnArrow(Vector3 spawnPoint, int ela)
+	/// <param name="dir">Facing: 1 right, -1 left.</param>
+	public virtual void SpawnArrow(Vector3 spawnPoint, int dir)
 	{
-		// The arrow is placed with the identity rotation and then turned by the ela test below.
+		// The arrow is placed with the identity rotation and then turned by the dir test below.
 		GameObject newArrow = arrowPool.Spawn(spawnPoint, Quaternion.identity);
-		// Only ela == 1 gives the 0° facing. Any other value, including 0, turns the arrow 180°
+		// Only dir == 1 gives the 0° facing. Any other value, including 0, turns the arrow 180°
 		// about Y.
-		if(ela==1)
+		if(dir==1)
 			newArrow.transform.eulerAngles=Vector3.zero;
 		else
 			newArrow.transform.eulerAngles=new Vector3(0,180,0);
-		// The speed scales with ela. With ela = 1 the velocity is (15, 2, 0). With ela = −1 it is
-		// (−15, 2, 0). With ela = 0 the arrow only rises at 2.
+		// The speed scales with dir. With dir = 1 the velocity is (15, 2, 0). With dir = −1 it is
+		// (−15, 2, 0). With dir = 0 the arrow only rises at 2.
 		Rigidbody rigidbody = newArrow.rigidbody;   //物体刚体移动
 		// TransformDirection uses this GamePool's transform, not the arrow's. The launch direction
 		// therefore follows how the pool object is rotated in the scene.
-		rigidbody.velocity = transform.TransformDirection( new Vector3(15*ela, 2, 0));
+		rigidbody.velocity = transform.TransformDirection( new Vector3(15*dir, 2, 0));
 	}
 
 	/// <summary>
@@ -327,15 +327,15 @@ public class GamePool : MonoBehaviour {
 	/// 管理“炸弹”的出生
 	/// </summary>
 	/// <param name="spawnPoint">Spawn point.</param>
-	/// <param name="ela">Ela.</param>
-	public virtual void SpawnGrenade(Vector3 spawnPoint, int ela)
+	/// <param name="dir">Facing: 1 right, -1 left.</param>
+	public virtual void SpawnGrenade(Vector3 spawnPoint, int dir)
 	{
-		// The grenade keeps the identity rotation. Here ela only changes the horizontal speed.
+		// The grenade keeps the identity rotation. Here dir only changes the horizontal speed.
 		GameObject newGrenade = grenadePool.Spawn(spawnPoint, Quaternion.identity);
 		Rigidbody rigidbody = newGrenade.rigidbody;   //物体刚体移动
-		// With ela = 1 the velocity is (5, 2, 0). With ela = −1 it is (−5, 2, 0). Like the arrow,
+		// With dir = 1 the velocity is (5, 2, 0). With dir = −1 it is (−5, 2, 0). Like the arrow,
 		// the direction is in the pool object's local space.
-		rigidbody.velocity = transform.TransformDirection( new Vector3(5*ela, 2, 0));
+		rigidbody.velocity = transform.TransformDirection( new Vector3(5*dir, 2, 0));
 	}
 	/// <summary>
 	/// 放回(管理)“炸弹”,当炸弹的场景参数属性变为Never时，系统会自动调用“炸弹”的销毁方法
@@ -600,15 +600,15 @@ public class GamePool : MonoBehaviour {
 	/// </summary>
 	/// <returns>The blood.</returns>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual IEnumerator SpawnBlood(Vector3 spawnPoint,int dic)
+	public virtual IEnumerator SpawnBlood(Vector3 spawnPoint,int dir)
 	{
 		GameObject newBlood = bloodPool.Spawn(spawnPoint, Quaternion.identity);
 		// Scale is read, changed and written back because a Vector3 is a value type. Changing
 		// newBlood.transform.localScale.x directly would not compile.
 		Vector3 scale = newBlood.transform.localScale;
-		// dic replaces the prefab's X scale outright, so its size is lost. With 1 the sprite keeps
+		// dir replaces the prefab's X scale outright, so its size is lost. With 1 the sprite keeps
 		// its facing, with −1 it is mirrored, and with 0 it collapses to zero width.
-		scale.x=dic;
+		scale.x=dir;
 		newBlood.transform.localScale=scale;
 		Vector3 angles = newBlood.transform.eulerAngles;
 		// This uses the int overload of Random.Range, where the upper bound is excluded. The tilt
@@ -632,13 +632,13 @@ public class GamePool : MonoBehaviour {
 	/// </summary>
 	/// <returns>The blood1.</returns>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual IEnumerator SpawnBlood1(Vector3 spawnPoint,int dic)
+	public virtual IEnumerator SpawnBlood1(Vector3 spawnPoint,int dir)
 	{
-		// This works the same as SpawnBlood: mirror by dic, tilt from −30 to 29 degrees, then
+		// This works the same as SpawnBlood: mirror by dir, tilt from −30 to 29 degrees, then
 		// return after 0.1 seconds.
 		GameObject newBlood1 = blood1Pool.Spawn(spawnPoint, Quaternion.identity);
 		Vector3 scale = newBlood1.transform.localScale;
-		scale.x=dic;
+		scale.x=dir;
 		newBlood1.transform.localScale=scale;
 		Vector3 angles = newBlood1.transform.eulerAngles;
 		angles.z=Random.Range(-30,30);
@@ -659,12 +659,12 @@ public class GamePool : MonoBehaviour {
 	/// </summary>
 	/// <returns>The blood2.</returns>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual IEnumerator SpawnBlood2(Vector3 spawnPoint,int dic)
+	public virtual IEnumerator SpawnBlood2(Vector3 spawnPoint,int dir)
 	{
 		// This works the same as SpawnBlood1, with its own pool.
 		GameObject newBlood2 = blood2Pool.Spawn(spawnPoint, Quaternion.identity);
 		Vector3 scale = newBlood2.transform.localScale;
-		scale.x=dic;
+		scale.x=dir;
 		newBlood2.transform.localScale=scale;
 		Vector3 angles = newBlood2.transform.eulerAngles;
 		angles.z=Random.Range(-30,30);
@@ -684,20 +684,20 @@ public class GamePool : MonoBehaviour {
 	/// 管理“砍Boss(僵尸)后飞出的血”的出生
 	/// </summary>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual void SpawnBloodX(Vector3 spawnPoint,int dic)
+	public virtual void SpawnBloodX(Vector3 spawnPoint,int dir)
 	{
 		// This is not a coroutine. The spray is launched and never returned here, so some other
 		// script has to call UnspawnBloodX.
 		GameObject newBloodX = bloodXPool.Spawn(spawnPoint, Quaternion.identity);
 		Vector3 scale = newBloodX.transform.localScale;
-		// The X scale is set to −dic, the opposite of the other blood effects, so this sprite
-		// faces away from dic.
-		scale.x=-dic;
+		// The X scale is set to −dir, the opposite of the other blood effects, so this sprite
+		// faces away from dir.
+		scale.x=-dir;
 		newBloodX.transform.localScale=scale;
 		Rigidbody rigidbody = newBloodX.rigidbody;
-		// The horizontal speed is dic × 2 plus a random part in [0, 1]. With dic = 1 it runs from
-		// 2 to 3. With dic = −1 it runs from −2 to −1. The random part always pushes to the right.
-		rigidbody.velocity = transform.TransformDirection( new Vector3(dic*2+Random.value, 2, 0));
+		// The horizontal speed is dir × 2 plus a random part in [0, 1]. With dir = 1 it runs from
+		// 2 to 3. With dir = −1 it runs from −2 to −1. The random part always pushes to the right.
+		rigidbody.velocity = transform.TransformDirection( new Vector3(dir*2+Random.value, 2, 0));
 	}
 	/// <summary>
 	/// 放回(管理)“砍Boss(僵尸)后飞出的血”
@@ -759,13 +759,13 @@ public class GamePool : MonoBehaviour {
 	/// </summary>
 	/// <returns>The bullet A.</returns>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual IEnumerator SpawnBulletMingun(Vector3 spawnPoint,int dic)
+	public virtual IEnumerator SpawnBulletMingun(Vector3 spawnPoint,int dir)
 	{
 		GameObject newBulletMingun = bulletMingunPool.Spawn(spawnPoint, Quaternion.identity);
 		Rigidbody rigidbody=newBulletMingun.rigidbody;
-		// The horizontal speed is dic + 0.5. With dic = 1 that is 1.5, and with dic = −1 it is
+		// The horizontal speed is dir + 0.5. With dir = 1 that is 1.5, and with dir = −1 it is
 		// −0.5. The shell drifts further when ejected to the right.
-		rigidbody.velocity = transform.TransformDirection( new Vector3(dic+0.5f, 4, 0));
+		rigidbody.velocity = transform.TransformDirection( new Vector3(dir+0.5f, 4, 0));
 		yield return new WaitForSeconds(2f);
 		UnspawnBulletMingun(newBulletMingun);
 	}
@@ -854,13 +854,13 @@ public class GamePool : MonoBehaviour {
 	/// </summary>
 	/// <returns>The bullet sparks.</returns>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual IEnumerator SpawnBulletSparks(Vector3 spawnPoint,int dic)
+	public virtual IEnumerator SpawnBulletSparks(Vector3 spawnPoint,int dir)
 	{
 		GameObject newBulletSparks = bulletSparksPool.Spawn(spawnPoint, Quaternion.identity);
 		Vector3 scale = newBulletSparks.transform.localScale;
-		// dic replaces the X scale as it does for blood, so ±1 chooses the facing and 0 flattens
+		// dir replaces the X scale as it does for blood, so ±1 chooses the facing and 0 flattens
 		// the sparks.
-		scale.x=dic;
+		scale.x=dir;
 		newBulletSparks.transform.localScale=scale;
 		yield return new WaitForSeconds(0.2f);
 		UnspawnBulletSparks(newBulletSparks);
@@ -878,13 +878,13 @@ public class GamePool : MonoBehaviour {
 	/// </summary>
 	/// <returns>The bullet sparks1.</returns>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual IEnumerator SpawnBulletSparks1(Vector3 spawnPoint,int dic)
+	public virtual IEnumerator SpawnBulletSparks1(Vector3 spawnPoint,int dir)
 	{
 		// This works the same as SpawnBulletSparks, with its own pool and the same 0.2-second
 		// life.
 		GameObject newBulletSparks1 = bulletSparks1Pool.Spawn(spawnPoint, Quaternion.identity);
 		Vector3 scale = newBulletSparks1.transform.localScale;
-		scale.x=dic;
+		scale.x=dir;
 		newBulletSparks1.transform.localScale=scale;
 		yield return new WaitForSeconds(0.2f);
 		UnspawnBulletSparks1(newBulletSparks1);
@@ -902,12 +902,12 @@ public class GamePool : MonoBehaviour {
 	/// </summary>
 	/// <returns>The bullet sparks2.</returns>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual IEnumerator SpawnBulletSparks2(Vector3 spawnPoint,int dic)
+	public virtual IEnumerator SpawnBulletSparks2(Vector3 spawnPoint,int dir)
 	{
 		// This works the same as SpawnBulletSparks, with its own pool.
 		GameObject newBulletSparks2 = bulletSparks2Pool.Spawn(spawnPoint, Quaternion.identity);
 		Vector3 scale = newBulletSparks2.transform.localScale;
-		scale.x=dic;
+		scale.x=dir;
 		newBulletSparks2.transform.localScale=scale;
 		yield return new WaitForSeconds(0.2f);
 		UnspawnBulletSparks2(newBulletSparks2);
@@ -924,13 +924,13 @@ public class GamePool : MonoBehaviour {
 	/// 管理“Zombies4”的出生
 	/// </summary>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual void SpawnZombies4(Vector3 spawnPoint,int dic)
+	public virtual void SpawnZombies4(Vector3 spawnPoint,int dir)
 	{
-		// The zombie faces the way dic gives by setting the sign of its X scale. −1 mirrors it,
-		// and the prefab's own X size is replaced by the size of dic.
+		// The zombie faces the way dir gives by setting the sign of its X scale. −1 mirrors it,
+		// and the prefab's own X size is replaced by the size of dir.
 		GameObject newZombies4 = zombies4Pool.Spawn(spawnPoint, Quaternion.identity);
 		Vector3 scale = newZombies4.transform.localScale;
-		scale.x=dic;
+		scale.x=dir;
 		newZombies4.transform.localScale=scale;
 	}
 	/// <summary>
@@ -945,13 +945,13 @@ public class GamePool : MonoBehaviour {
 	/// 管理“Zombies5”的出生
 	/// </summary>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual void SpawnZombies5(Vector3 spawnPoint,int dic)
+	public virtual void SpawnZombies5(Vector3 spawnPoint,int dir)
 	{
 		// The zombies5 pool starts with no instances because its count is 0. Whatever instance
 		// comes back here is produced by GameObjectPool.Spawn on demand.
 		GameObject newZombies5 = zombies5Pool.Spawn(spawnPoint, Quaternion.identity);
 		Vector3 scale = newZombies5.transform.localScale;
-		scale.x=dic;
+		scale.x=dir;
 		newZombies5.transform.localScale=scale;
 	}
 	/// <summary>
@@ -966,11 +966,11 @@ public class GamePool : MonoBehaviour {
 	/// 管理“Zombies6”的出生
 	/// </summary>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual void SpawnZombies6(Vector3 spawnPoint,int dic)
+	public virtual void SpawnZombies6(Vector3 spawnPoint,int dir)
 	{
 		GameObject newZombies6 = zombies6Pool.Spawn(spawnPoint, Quaternion.identity);
 		Vector3 scale = newZombies6.transform.localScale;
-		scale.x=dic;
+		scale.x=dir;
 		newZombies6.transform.localScale=scale;
 	}
 	/// <summary>
@@ -985,11 +985,11 @@ public class GamePool : MonoBehaviour {
 	/// 管理“Zombies7”的出生
 	/// </summary>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual void SpawnZombies7(Vector3 spawnPoint,int dic)
+	public virtual void SpawnZombies7(Vector3 spawnPoint,int dir)
 	{
 		GameObject newZombies7 = zombies7Pool.Spawn(spawnPoint, Quaternion.identity);
 		Vector3 scale = newZombies7.transform.localScale;
-		scale.x=dic;
+		scale.x=dir;
 		newZombies7.transform.localScale=scale;
 	}
 	/// <summary>
@@ -1004,11 +1004,11 @@ public class GamePool : MonoBehaviour {
 	/// 管理“Zombies8”的出生
 	/// </summary>
 	/// <param name="spawnPoint">Spawn point.</param>
-	public virtual void SpawnZombies8(Vector3 spawnPoint,int dic)
+	public virtual void SpawnZombies8(Vector3 spawnPoint,int dir)
 	{
 		GameObject newZombies8 = zombies8Pool.Spawn(spawnPoint, Quaternion.identity);
 		Vector3 scale = newZombies8.transform.localScale;
-		scale.x=dic;
+		scale.x=dir;
 		newZombies8.transform.localScale=scale;
 	}
 	/// <summary>

@@ -10,7 +10,7 @@ public class Menu : MonoBehaviour
 	/// the web link clears it after opening, but LoadLevels leaves it set because the scene is
 	/// about to change.
 	/// </summary>
-	private bool ainm;
+	private bool actionPending;
 
 	public UIBistateInteractivePanel mainMenu;
 
@@ -66,7 +66,7 @@ public class Menu : MonoBehaviour
 
 	public virtual void OnEnable()
 	{
-		ainm = false;
+		actionPending = false;
 	}
 
 	public virtual void Awake()
@@ -120,11 +120,11 @@ public class Menu : MonoBehaviour
 
 	public virtual void LoadLevels()
 	{
-		if (!ainm)
+		if (!actionPending)
 		{
 			// Saves the chosen level before the load so the choice outlasts this menu.
 			PlayerPrefs.SetInt("currenLevel", currenLevel);
-			ainm = true;
+			actionPending = true;
 			clickSound.Play();
 			// The load starts 0.5 s after the click sound.
 			StartCoroutine(StartLoadLevels(0.5f));
@@ -140,10 +140,10 @@ public class Menu : MonoBehaviour
 
 	public virtual void WebSize()
 	{
-		if (!ainm)
+		if (!actionPending)
 		{
 			switchSound.Play();
-			ainm = true;
+			actionPending = true;
 			StartCoroutine(StartWebSize(0.5f));
 		}
 	}
@@ -152,16 +152,16 @@ public class Menu : MonoBehaviour
 	{
 		yield return new WaitForSeconds(waitTime);
 		Application.OpenURL("http://www.gamestudio.example");
-		ainm = false;
+		actionPending = false;
 		yield break;
 	}
 
 	public virtual void Facebook()
 	{
-		if (!ainm)
+		if (!actionPending)
 		{
 			switchSound.Play();
-			ainm = true;
+			actionPending = true;
 			StartCoroutine(StartFacebookSize(0.5f));
 		}
 	}
@@ -169,16 +169,16 @@ public class Menu : MonoBehaviour
 	public virtual IEnumerator StartFacebookSize(float waitTime)
 	{
 		yield return new WaitForSeconds(waitTime);
-		ainm = false;
+		actionPending = false;
 		yield break;
 	}
 
 	public virtual void Twitter()
 	{
-		if (!ainm)
+		if (!actionPending)
 		{
 			switchSound.Play();
-			ainm = true;
+			actionPending = true;
 			StartCoroutine(StartTwitterSize(0.5f));
 		}
 	}
@@ -186,16 +186,16 @@ public class Menu : MonoBehaviour
 	public virtual IEnumerator StartTwitterSize(float waitTime)
 	{
 		yield return new WaitForSeconds(waitTime);
-		ainm = false;
+		actionPending = false;
 		yield break;
 	}
 
 	public virtual void Email()
 	{
-		if (!ainm)
+		if (!actionPending)
 		{
 			switchSound.Play();
-			ainm = true;
+			actionPending = true;
 			StartCoroutine(StartEmail(0.5f));
 		}
 	}
@@ -203,7 +203,7 @@ public class Menu : MonoBehaviour
 	public virtual IEnumerator StartEmail(float waitTime)
 	{
 		yield return new WaitForSeconds(waitTime);
-		ainm = false;
+		actionPending = false;
 		yield break;
 	}
 
@@ -291,40 +291,39 @@ public class Menu : MonoBehaviour
 		// One rating per level across all 80 levels, defaulting to 0. The index is the level
 		// number minus 1.
 		float[] floatArray = PlayerPrefsX.GetFloatArray("LateXingLevelValueArray", 0f, 80);
-		int num = 0;
-		for (; num < 20; num++)
+		for (int slot = 0; slot < 20; slot++)
 		{
 			// A level is open if it is at most one past the highest completed level. For example,
 			// with completeLevel 22 in area 21, slots 0–2 (levels 21–23) are open.
-			if (num + currenClickMinLevel <= completeLevel + 1)
+			if (slot + currenClickMinLevel <= completeLevel + 1)
 			{
-				lvs[num].Text = string.Empty + (currenClickMinLevel + num);
-				lvs[num].controlIsEnabled = true;
-				if (num + currenClickMinLevel == currenLevel)
+				lvs[slot].Text = (currenClickMinLevel + slot).ToString();
+				lvs[slot].controlIsEnabled = true;
+				if (slot + currenClickMinLevel == currenLevel)
 				{
-					lvs[num].Value = true;
+					lvs[slot].Value = true;
 				}
 				else
 				{
-					lvs[num].Value = false;
+					lvs[slot].Value = false;
 				}
 				// Open slots put their rating bar at z -2.101, and locked slots move it to z 5.
 				// The bar is moved rather than disabled.
-				if (lvsXing[num].transform.position.z != -2.101f)
+				if (lvsXing[slot].transform.position.z != -2.101f)
 				{
-					Vector3 vector = lvsXing[num].transform.position;
-					vector.z = -2.101f;
-					lvsXing[num].transform.position = vector;
+					Vector3 position = lvsXing[slot].transform.position;
+					position.z = -2.101f;
+					lvsXing[slot].transform.position = position;
 				}
-				lvsXing[num].Value = floatArray[num + currenClickMinLevel - 1];
+				lvsXing[slot].Value = floatArray[slot + currenClickMinLevel - 1];
 			}
 			else
 			{
-				Vector3 vector3 = lvsXing[num].transform.position;
-				vector3.z = 5;
-				lvsXing[num].transform.position = vector3;
-				lvs[num].controlIsEnabled = false;
-				lvs[num].Text = string.Empty;
+				Vector3 position = lvsXing[slot].transform.position;
+				position.z = 5;
+				lvsXing[slot].transform.position = position;
+				lvs[slot].controlIsEnabled = false;
+				lvs[slot].Text = string.Empty;
 			}
 		}
 		// The total is computed only once per instance, so later rating changes in this scene are
@@ -333,16 +332,14 @@ public class Menu : MonoBehaviour
 		{
 			return;
 		}
-		int num3;
-		num3 = 0;
-		num = 0;
-		for (; num < 80; num++)
+		int total = 0;
+		for (int level = 0; level < 80; level++)
 		{
 			// Each rating is scaled by 100, and the sum is cut to an int after every addition. For
 			// example, 0.5 then 0.333 gives 50, then 83.
-			num3 = (int)(num3 + floatArray[num] * 100);
+			total = (int)(total + floatArray[level] * 100);
 		}
-		score.Text = "Score: " + string.Empty + num3;
+		score.Text = "Score: " + total;
 		outputScore = true;
 	}
 

@@ -11,9 +11,9 @@ public class Menu1024 : MonoBehaviour
 	{
 		if (Screen.width == 1024)
 		{
-			Vector3 vector = transform.position;
-			vector.x = 7.8f;
-			transform.position = vector;
+			Vector3 position = transform.position;
+			position.x = 7.8f;
+			transform.position = position;
 		}
 	}
 }

@@ -289,24 +289,24 @@ public class Player : MonoBehaviour
 		// legs play idle, walk or jump.
 		for (int i = 0; i < 6; i++)
 		{
-			string text = WeaponsNames[i] + "Shooting";
-			Debug.Log("idle : " + text);
-			animationTarget[text].layer = 1000;
-			animationTarget[text].weight = 1f;
-			animationTarget[text].AddMixingTransform(spine);
+			string clipName = WeaponsNames[i] + "Shooting";
+			Debug.Log("idle : " + clipName);
+			animationTarget[clipName].layer = 1000;
+			animationTarget[clipName].weight = 1f;
+			animationTarget[clipName].AddMixingTransform(spine);
 			// The shooting clip stays disabled until OnStartFire turns it on.
-			animationTarget[text].enabled = false;
+			animationTarget[clipName].enabled = false;
 		}
 	}
 
 	public virtual void SetCnAnimClip()
 	{
 		Debug.Log("设置当前动画剪辑");
-		string text = WeaponsNames[(int)weaponsStatus];
-		cnIdleAnim = animationTarget[text + "Idle"].clip;
-		cnWalkAnim = animationTarget[text + "Wall"].clip;
-		cnAtkAnim = animationTarget[text + "Shooting"].clip;
-		cnJumpAnim = animationTarget[text + "Jump"].clip;
+		string weaponName = WeaponsNames[(int)weaponsStatus];
+		cnIdleAnim = animationTarget[weaponName + "Idle"].clip;
+		cnWalkAnim = animationTarget[weaponName + "Wall"].clip;
+		cnAtkAnim = animationTarget[weaponName + "Shooting"].clip;
+		cnJumpAnim = animationTarget[weaponName + "Jump"].clip;
 	}
 
 	public virtual void OnEnable()
@@ -495,7 +495,7 @@ public class Player : MonoBehaviour
 		animStatus = 0;
 	}
 
-	public virtual void PlayerApplyShieldDamage(int forceDic, int forceY, float forceX)
+	public virtual void PlayerApplyShieldDamage(int forceDir, int forceY, float forceX)
 	{
 		stepper = 15f;
 		if (lifePoint > 0)
@@ -514,15 +514,15 @@ public class Player : MonoBehaviour
 				shadow.active = false;
 				status = AnimStatus.Hit;
 				velocity.y = forceY;
-				// The knockback is horizontal force times 5, signed by forceDic. For example,
+				// The knockback is horizontal force times 5, signed by forceDir. For example,
 				// force 2 with direction -1 gives -10.
-				velocity.x = 5 * forceX * forceDic;
+				velocity.x = 5 * forceX * forceDir;
 			}
 			SetHitPoints(lifePoint * 0.01f);
 		}
 	}
 
-	public virtual void PlayerApplyAxDamage(int forceDic)
+	public virtual void PlayerApplyAxDamage(int forceDir)
 	{
 		stepper = 15f;
 		if (lifePoint > 0)
@@ -534,7 +534,7 @@ public class Player : MonoBehaviour
 			}
 			SetHitPoints(lifePoint * 0.01f);
 			velocity.y = velocity.y + 15f;
-			velocity.x = velocity.x + 5 * forceDic;
+			velocity.x = velocity.x + 5 * forceDir;
 		}
 	}
 
@@ -564,9 +564,9 @@ public class Player : MonoBehaviour
 		return lifePoint;
 	}
 
-	public virtual void SetHitPoints(float lifePoint)
+	public virtual void SetHitPoints(float fraction)
 	{
-		lifeBar.Value = lifePoint;
+		lifeBar.Value = fraction;
 	}
 
 	public virtual void Headcolor()
@@ -1091,10 +1091,10 @@ public class Player : MonoBehaviour
 				smoothFollow2D.SetShop();
 				if (myWin)
 				{
-					int num2 = PlayerPrefs.GetInt("currenLevel");
-					num2++;
-					PlayerPrefs.SetInt("currenLevel", num2);
-					ShowSceneItem(num2);
+					int currenLevel = PlayerPrefs.GetInt("currenLevel");
+					currenLevel++;
+					PlayerPrefs.SetInt("currenLevel", currenLevel);
+					ShowSceneItem(currenLevel);
 				}
 			}
 			else
@@ -1668,36 +1668,36 @@ public class Player : MonoBehaviour
 		isAtk = false;
 		NotificationCenter.DefaultCenter().PostNotification(this, "OnStopFire");
 		animationTarget[cnAtkAnim.name].enabled = false;
-		int num = 0;
+		int slot = 0;
 		// Maps the current weapon's myWeapons index to the slot just after it in the cycle
 		// revolver 0, crossbow 1, chainsaw 2, shotgun 3, AK47 4, minigun 5, so the minigun wraps
 		// back to the revolver.
 		switch (lateWeapons)
 		{
 		case 1:
-			num = 3;
+			slot = 3;
 			break;
 		case 2:
-			num = 1;
+			slot = 1;
 			break;
 		case 4:
-			num = 2;
+			slot = 2;
 			break;
 		case 5:
-			num = 4;
+			slot = 4;
 			break;
 		case 6:
-			num = 5;
+			slot = 5;
 			break;
 		case 7:
-			num = 0;
+			slot = 0;
 			break;
 		}
 		// Walks forward from the slot after the current weapon and stops at the first one with
 		// ammo; a weapon with none is skipped and the revolver at slot 0 ends the walk. For
 		// example, from the crossbow (slot 1) with no chainsaw ammo, slot 2 is skipped and the
 		// walk settles on slot 3 unless the shotgun is empty too.
-		for (int i = num; i < 6; i++)
+		for (int i = slot; i < 6; i++)
 		{
 			if (i == 0)
 			{
@@ -1709,7 +1709,7 @@ public class Player : MonoBehaviour
 				{
 					break;
 				}
-				num = 2;
+				slot = 2;
 			}
 			else if (i == 2)
 			{
@@ -1717,7 +1717,7 @@ public class Player : MonoBehaviour
 				{
 					break;
 				}
-				num = 3;
+				slot = 3;
 			}
 			else if (i == 3)
 			{
@@ -1725,7 +1725,7 @@ public class Player : MonoBehaviour
 				{
 					break;
 				}
-				num = 4;
+				slot = 4;
 			}
 			else if (i == 4)
 			{
@@ -1733,7 +1733,7 @@ public class Player : MonoBehaviour
 				{
 					break;
 				}
-				num = 5;
+				slot = 5;
 			}
 			else if (i == 5)
 			{
@@ -1741,10 +1741,10 @@ public class Player : MonoBehaviour
 				{
 					break;
 				}
-				num = 0;
+				slot = 0;
 			}
 		}
-		switch (num)
+		switch (slot)
 		{
 		case 0:
 			SetWRevolver();
@@ -1852,16 +1852,16 @@ public class Player : MonoBehaviour
 
 	public virtual AudioSource PlayAudioClip(AudioClip clip, Vector3 position, float volume)
 	{
-		GameObject gameObject = new GameObject("One shot audio");
-		gameObject.transform.position = position;
-		AudioSource audioSource = gameObject.AddComponent(typeof(AudioSource)) as AudioSource;
+		GameObject go = new GameObject("One shot audio");
+		go.transform.position = position;
+		AudioSource audioSource = go.AddComponent(typeof(AudioSource)) as AudioSource;
 		audioSource.rolloffMode = AudioRolloffMode.Logarithmic;
 		audioSource.clip = clip;
 		audioSource.volume = volume;
 		audioSource.Play();
 		// Each one-shot sound gets its own object, which is destroyed once the clip has played
 		// out.
-		UnityEngine.Object.Destroy(gameObject, clip.length);
+		UnityEngine.Object.Destroy(go, clip.length);
 		return audioSource;
 	}
 }

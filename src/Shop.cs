@@ -5,7 +5,7 @@ public class Shop : MonoBehaviour {
 
 	private Player player;
 
-	private int onSlickButton = -1;
+	private int onClickButton = -1;
 
 	private SmoothFollow2D smoothFollow2D;
 	
@@ -180,7 +180,7 @@ public class Shop : MonoBehaviour {
 	
 	public void OnEnable()
 	{	
-		onSlickButton = -1;	
+		onClickButton = -1;	
 	}
 
 	public void onPurchaseSuccessful(string productIdentifier)
@@ -198,7 +198,7 @@ public class Shop : MonoBehaviour {
 	
 	public void OnClickOkButton(bool buttonTitle)
 	{
-		switch(onSlickButton)
+		switch(onClickButton)
 		{
 			case 0:
 				int grenadeWeaponsInt = PlayerPrefs.GetInt("grenadeWeapons");
@@ -380,7 +380,7 @@ public class Shop : MonoBehaviour {
 				break;
 		}
 		
-		onSlickButton = -1;
+		onClickButton = -1;
 	}
 	
 	public IEnumerator YieldShowActivityView(float waitTime) 
@@ -390,16 +390,16 @@ public class Shop : MonoBehaviour {
 
 	public  void BuyGrenade() {
 		if(player.gold>=grenadePrice) {
-			onSlickButton = 0;
+			onClickButton = 0;
 			OnClickOkButton(true);
 		} else {
-			onSlickButton = 99;
+			onClickButton = 99;
 		}
 	}
 	
 	public void BuyChainsaw() {
 		if(player.gold>=chainsawPrice) {
-			onSlickButton = 1;
+			onClickButton = 1;
 			OnClickOkButton(true);
 		} else {
 			iTween.PunchScale(talGoldObj,new Hashtable() {
@@ -408,13 +408,13 @@ public class Shop : MonoBehaviour {
                 {"time",1},
 				{"transition","easeInOutQuad"}
             });
-			onSlickButton = 99;
+			onClickButton = 99;
 		}
 	}
 	public void BuyChainsawBullet() {
 		
 		if(player.gold>=chainsawBulletPrice) {
-			onSlickButton = 11;
+			onClickButton = 11;
 			OnClickOkButton(true);
 		} else {
 			iTween.PunchScale(talGoldObj,new Hashtable() {
@@ -423,13 +423,13 @@ public class Shop : MonoBehaviour {
                 {"time",1},
 				{"transition","easeInOutQuad"}
             });
-			onSlickButton = 99;
+			onClickButton = 99;
 		}
 	}
 	
 	public void BuyCrossbow() {
 		if(player.gold>=crossbowPrice) {
-			onSlickButton = 2;
+			onClickButton = 2;
 			OnClickOkButton(true);
 		} else {
 			iTween.PunchScale(talGoldObj,new Hashtable() {
@@ -438,14 +438,14 @@ public class Shop : MonoBehaviour {
                 {"time",1},
 				{"transition","easeInOutQuad"}
             });
-			onSlickButton = 99;
+			onClickButton = 99;
 		}
 	}
 	
 	public void BuyCrossbowBullet() {
 		
 		if(player.gold>=crossbowBulletPrice) {
-			onSlickButton = 12;
+			onClickButton = 12;
 			OnClickOkButton(true);
 		} else {
 			iTween.PunchScale(talGoldObj,new Hashtable() {
@@ -454,13 +454,13 @@ public class Shop : MonoBehaviour {
                 {"time",1},
 				{"transition","easeInOutQuad"}
             });
-			onSlickButton = 99;
+			onClickButton = 99;
 		}
 	}
 	
 	public void BuyShotgun() {
 		if(player.gold>=shotgunPrice) {
-			onSlickButton = 3;
+			onClickButton = 3;
 			OnClickOkButton(true);
 		} else {
 			iTween.PunchScale(talGoldObj,new Hashtable() {
@@ -469,14 +469,14 @@ public class Shop : MonoBehaviour {
                 {"time",1},
 				{"transition","easeInOutQuad"}
             });
-			onSlickButton = 99;
+			onClickButton = 99;
 		}
 	}
 	
 	public void BuyShotgunBullet() {
 		
 		if(player.gold>=shotgunBulletPrice) {
-			onSlickButton = 13;
+			onClickButton = 13;
 			OnClickOkButton(true);
 		} else {
 			iTween.PunchScale(talGoldObj,new Hashtable() {
@@ -485,13 +485,13 @@ public class Shop : MonoBehaviour {
                 {"time",1},
 				{"transition","easeInOutQuad"}
             });
-			onSlickButton = 99;
+			onClickButton = 99;
 		}
 	}
 	
 	public void BuyAk47() {
 		if(player.gold>=ak47Price) {
-			onSlickButton = 4;
+			onClickButton = 4;
 			OnClickOkButton(true);
 		} else {
 			iTween.PunchScale(talGoldObj,new Hashtable() {
@@ -500,14 +500,14 @@ public class Shop : MonoBehaviour {
                 {"time",1},
 				{"transition","easeInOutQuad"}
             });
-			onSlickButton = 99;
+			onClickButton = 99;
 		}
 	}
 	
 	public void BuyAK47Bullet() {
 		
 		if(player.gold>=ak47BulletPrice) {
-			onSlickButton = 14;
+			onClickButton = 14;
 			OnClickOkButton(true);
 		} else {
 			iTween.PunchScale(talGoldObj,new Hashtable() {
@@ -516,13 +516,13 @@ public class Shop : MonoBehaviour {
                 {"time",1},
 				{"transition","easeInOutQuad"}
             });
-			onSlickButton = 99;
+			onClickButton = 99;
 		}
 	}
 	
 	public	void BuyMinigun() {
 		if(player.gold>=minigunPrice) {
-			onSlickButton = 5;
+			onClickButton = 5;
 			OnClickOkButton(true);
 		} else {
 			iTween.PunchScale(talGoldObj,new Hashtable() {
@@ -531,14 +531,14 @@ public class Shop : MonoBehaviour {
                 {"time",1},
 				{"transition","easeInOutQuad"}
             });
-			onSlickButton = 99;
+			onClickButton = 99;
 		}
 	}
 	
 	public void BuyMinigunBullet() {
 		
 		if(player.gold>=minigunBulletPrice) {
-			onSlickButton = 15;
+			onClickButton = 15;
 			OnClickOkButton(true);
 		} else {
 			iTween.PunchScale(talGoldObj,new Hashtable() {
@@ -547,7 +547,7 @@ public class Shop : MonoBehaviour {
                 {"time",1},
 				{"transition","easeInOutQuad"}
             });
-			onSlickButton = 99;
+			onClickButton = 99;
 		}
 	}
 
@@ -556,7 +556,7 @@ public class Shop : MonoBehaviour {
 		
 		if (player.GetLifePoint() < 100) {
 			if (player.gold>=lifeEnergyPrice) {
-				onSlickButton = 20;
+				onClickButton = 20;
 				OnClickOkButton(true);
 			} else {
 				iTween.PunchScale(talGoldObj,new Hashtable() {
@@ -565,7 +565,7 @@ public class Shop : MonoBehaviour {
 	                {"time",1},
 					{"transition","easeInOutQuad"}
 	            });
-				onSlickButton = 99;
+				onClickButton = 99;
 			}
 		}
 	}

@@ -38,23 +38,23 @@ public class SmoothFollow2D : MonoBehaviour {
 			if(target.position.x<110 && thisTransform.position.x == 129) {							
 				posCenter = 118;
 				
-				Vector3 target2 = target.position;
-				target2.x = posCenter;
-				target.position = target2;
+				Vector3 targetPosition = target.position;
+				targetPosition.x = posCenter;
+				target.position = targetPosition;
 			}
 					
 			
 			if(targetscreenX>129 && targetscreenX < 143 ) {
-				Vector3 temp = thisTransform.position;
-				temp.x = targetscreenX;
-				thisTransform.position = temp;
+				Vector3 position = thisTransform.position;
+				position.x = targetscreenX;
+				thisTransform.position = position;
 			}
 		} else { 
 			
 			if(targetscreenX<105 && targetscreenX > 0 ) {
-				Vector3 temp2 = thisTransform.position;
-				temp2.x = targetscreenX;
-				thisTransform.position = temp2;
+				Vector3 position = thisTransform.position;
+				position.x = targetscreenX;
+				thisTransform.position = position;
 			}
 		}		
 	}
@@ -90,26 +90,26 @@ public class SmoothFollow2D : MonoBehaviour {
 		fadeDir = 1;
 		
 		yield return new WaitForSeconds(3);
-		Vector3 Position = transform.position;
-		Position.x = 129;
-		transform.position = Position;
+		Vector3 position = transform.position;
+		position.x = 129;
+		transform.position = position;
 		fadeDir = -1;
 	}
 	
 	public IEnumerator fedeOutAndInTow()  { 
 		fadeDir = 1;  
         yield return new WaitForSeconds(2); 
-        Vector3 Position = transform.position;
-		Position.x = 0;
-		transform.position = Position;
+        Vector3 position = transform.position;
+		position.x = 0;
+		transform.position = position;
 		fadeDir = -1;
     	
 	}
 	
 	public void fedeOutAndInThree() { 
-		Vector3 Position = transform.position;
-		Position.x = 129;
-		transform.position = Position;
+		Vector3 position = transform.position;
+		position.x = 129;
+		transform.position = position;
 		fadeDir = -1;
     }
 }
