@@ -61,7 +61,6 @@ public class Menu : MonoBehaviour
 		yield return new WaitForSeconds(2f);
 		mainMenu.StartTransition(UIPanelManager.SHOW_MODE.BringInForward);
 		switchSound.Play();
-		yield break;
 	}
 
 	public virtual void OnEnable()
@@ -135,7 +134,6 @@ public class Menu : MonoBehaviour
 	{
 		yield return new WaitForSeconds(waitTime);
 		Application.LoadLevel(2);
-		yield break;
 	}
 
 	public virtual void WebSize()
@@ -153,7 +151,6 @@ public class Menu : MonoBehaviour
 		yield return new WaitForSeconds(waitTime);
 		Application.OpenURL("http://www.gamestudio.example");
 		actionPending = false;
-		yield break;
 	}
 
 	public virtual void Facebook()
@@ -170,7 +167,6 @@ public class Menu : MonoBehaviour
 	{
 		yield return new WaitForSeconds(waitTime);
 		actionPending = false;
-		yield break;
 	}
 
 	public virtual void Twitter()
@@ -187,7 +183,6 @@ public class Menu : MonoBehaviour
 	{
 		yield return new WaitForSeconds(waitTime);
 		actionPending = false;
-		yield break;
 	}
 
 	public virtual void Email()
@@ -204,7 +199,6 @@ public class Menu : MonoBehaviour
 	{
 		yield return new WaitForSeconds(waitTime);
 		actionPending = false;
-		yield break;
 	}
 
 	public virtual void SetLevelsMenuState()

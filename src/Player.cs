@@ -327,7 +327,7 @@ public class Player : MonoBehaviour
 		grenadeTouchPad.MyDisadble(cnState);
 		gunTouchPad.MyDisadble(cnState);
 		jumpTouchPad.MyDisadble(cnState);
-		grenadeText.Text = ((!cnState) ? string.Empty : BulletNumber[0].ToString());
+		grenadeText.Text = cnState ? BulletNumber[0].ToString() : string.Empty;
 	}
 
 	public virtual void Initialization()
@@ -1206,7 +1206,6 @@ public class Player : MonoBehaviour
 	{
 		// Ammo is decremented without a floor; InputCheck only fires while GetBulletNumber is
 		// above 0.
-		selectWeaponsBt.Text = (BulletNumber[4] - 1).ToString();
 		BulletNumber[4] = BulletNumber[4] - 1;
 		selectWeaponsBt.Text = BulletNumber[4].ToString();
 		int ranges;
@@ -1257,7 +1256,6 @@ public class Player : MonoBehaviour
 
 	public virtual void MingunOneShot()
 	{
-		selectWeaponsBt.Text = (BulletNumber[5] - 1).ToString();
 		BulletNumber[5] = BulletNumber[5] - 1;
 		selectWeaponsBt.Text = BulletNumber[5].ToString();
 		int ranges;
@@ -1832,13 +1830,13 @@ public class Player : MonoBehaviour
 
 	public virtual void SetEffectsVolume()
 	{
-		effectsVolume = 1f * effectsVolumeSlider.Value;
+		effectsVolume = effectsVolumeSlider.Value;
 		PlayerPrefs.SetFloat("effectsVolume", effectsVolume);
 	}
 
 	public virtual void SetMusicVolume()
 	{
-		musicVolume = 1f * musicVolumeSlider.Value;
+		musicVolume = musicVolumeSlider.Value;
 		PlayerPrefs.SetFloat("musicVolume", musicVolume);
 		Camera.main.audio.volume = musicVolume;
 	}
