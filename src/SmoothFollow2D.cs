@@ -90,26 +90,26 @@ public class SmoothFollow2D : MonoBehaviour {
 		fadeDir = 1;
 		
 		yield return new WaitForSeconds(3);
-		Vector3 position = transform.position;
-		position.x = 129;
-		transform.position = position;
+		Vector3 Position = transform.position;
+		Position.x = 129;
+		transform.position = Position;
 		fadeDir = -1;
 	}
 	
 	public IEnumerator fedeOutAndInTow()  { 
 		fadeDir = 1;  
         yield return new WaitForSeconds(2); 
-        Vector3 position = transform.position;
-		position.x = 0;
-		transform.position = position;
+        Vector3 Position = transform.position;
+		Position.x = 0;
+		transform.position = Position;
 		fadeDir = -1;
     	
 	}
 	
 	public void fedeOutAndInThree() { 
-		Vector3 position = transform.position;
-		position.x = 129;
-		transform.position = position;
+		Vector3 Position = transform.position;
+		Position.x = 129;
+		transform.position = Position;
 		fadeDir = -1;
     }
 }
